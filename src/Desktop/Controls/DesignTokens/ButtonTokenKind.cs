@@ -1,0 +1,61 @@
+namespace DalreLix.Desktop.Controls.DesignTokens;
+
+/// <summary>
+/// Button-only tokens, numbered 0 to 49 in the order used by ButtonTokenKey's negative entries.
+/// Each kind maps to key -(kind + 1), so entries must not be reordered or inserted here without the
+/// same change in ButtonTokenKey. Names are used as they stand in both lists, and a renamed entry
+/// must be renamed in both.
+/// </summary>
+public enum ButtonTokenKind
+{
+    BorderColorDisabled,
+    CirclePadding,
+    ContentFontSize,
+    ContentFontSizeLG,
+    ContentFontSizeSM,
+    ContentLineHeight,
+    ContentLineHeightLG,
+    ContentLineHeightSM,
+    ContentPadding,
+    ContentPaddingLG,
+    ContentPaddingSM,
+    DangerColor,
+    DangerShadow,
+    DefaultActiveBg,
+    DefaultActiveBorderColor,
+    DefaultActiveColor,
+    DefaultBg,
+    DefaultBorderColor,
+    DefaultBorderColorDisabled,
+    DefaultColor,
+    DefaultGhostBorderColor,
+    DefaultGhostColor,
+    DefaultHoverBg,
+    DefaultHoverBorderColor,
+    DefaultHoverColor,
+    DefaultShadow,
+    ExtraContentItemSpacing,
+    ExtraContentMargin,
+    ExtraContentMarginLG,
+    ExtraContentMarginSM,
+    FontWeight,
+    GhostBg,
+    GroupBorderColor,
+    GutterToFlyout,
+    IconEndMargin,
+    IconMargin,
+    IconOnyPadding,
+    IconOnyPaddingLG,
+    IconOnyPaddingSM,
+    LinkHoverBg,
+    OnlyIconSize,
+    OnlyIconSizeLG,
+    OnlyIconSizeSM,
+    PrimaryColor,
+    PrimaryShadow,
+    SolidTextColor,
+    TextHoverBg,
+    TextTextActiveColor,
+    TextTextColor,
+    TextTextHoverColor,
+}

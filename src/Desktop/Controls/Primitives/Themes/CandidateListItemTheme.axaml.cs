@@ -1,0 +1,13 @@
+using Avalonia.Styling;
+namespace DalreLix.Desktop.Controls.Primitives.Themes;
+public partial class CandidateListItemTheme : ControlTheme
+{
+    /// <summary>
+    /// Loads the XAML rules: non-disabled items restyle on hover, as current suggestion, or when
+    /// selected.
+    /// </summary>
+    public CandidateListItemTheme() : base()
+    {
+        InitializeComponent();
+    }
+}

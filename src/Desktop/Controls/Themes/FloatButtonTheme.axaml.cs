@@ -1,0 +1,12 @@
+using Avalonia.Styling;
+
+namespace DalreLix.Desktop.Controls.Themes;
+
+public partial class FloatButtonTheme : ControlTheme
+{
+    public FloatButtonTheme()
+    {
+        // Loads the paired XAML styles; without it the theme stays empty.
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,11 @@
+using Avalonia.Styling;
+
+namespace DalreLix.Desktop.Controls.Themes {
+    internal partial class MenuFlyoutPresenterTheme : ControlTheme{ 
+        public MenuFlyoutPresenterTheme()
+        {
+            // Loads the template and setters declared in the paired XAML.
+            InitializeComponent();
+        }
+    }
+}
