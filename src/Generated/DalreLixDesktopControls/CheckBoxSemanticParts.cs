@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using DalreLix.Controls.Utils;
 using DalreLix.Desktop.Controls.Primitives.DesignTokens;
 using DalreLix.Desktop.Controls.Primitives.Themes;
 using DalreLix.Desktop.Controls.Themes;

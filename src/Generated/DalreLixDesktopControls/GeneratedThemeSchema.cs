@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DalreLix.Theme.Schema;
-using DalreLix.Theme.Schema.Serialization;
 
 namespace DalreLix.Generated.DalreLixDesktopControls;
 

@@ -3,7 +3,6 @@ using Avalonia.Controls.Primitives;
 using Avalonia.Media;
 using Avalonia.Styling;
 using Avalonia.Threading;
-using DalreLix.Controls.Utils;
 using DalreLix.Data;
 using DalreLix.Theme;
 using DalreLix.Theme.Styling;

@@ -5,7 +5,6 @@ using Avalonia.Media;
 using Avalonia.Styling;
 using Avalonia.Threading;
 using DalreLix.Controls.DesignTokens;
-using DalreLix.Controls.Utils;
 using DalreLix.Data;
 using DalreLix.Theme;
 using DalreLix.Theme.Styling;

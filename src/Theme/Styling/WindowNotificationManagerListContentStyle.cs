@@ -4,7 +4,6 @@ using Avalonia.Interactivity;
 using Avalonia.Media;
 using Avalonia.Styling;
 using Avalonia.Threading;
-using DalreLix.MotionScene;
 using DalreLix.Theme;
 using DalreLix.Theme.Styling;
 using DalreLix.Theme.Utils;

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using DalreLix.Desktop.Controls.Themes.Data;
 using Avalonia;
 
 namespace DalreLix.Desktop.Controls.DesignTokens;

@@ -1,7 +1,5 @@
 using DalreLix.Controls;
-using DalreLix.Media;
 using DalreLix.Theme;
-using DalreLix.Theme.Data;
 using Avalonia.Media;
 using Avalonia.Media.Imaging;
 

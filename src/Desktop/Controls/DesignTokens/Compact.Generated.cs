@@ -2,7 +2,6 @@ using Avalonia;
 using Avalonia.Media;
 using Avalonia.Media.Immutable;
 using DalreLix.Theme.Styling;
-using DalreLix.Controls.Themes;
 
 namespace DalreLix.Desktop.Controls.DesignTokens
 {

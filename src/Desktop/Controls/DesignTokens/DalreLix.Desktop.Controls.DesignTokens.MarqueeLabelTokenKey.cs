@@ -1,7 +1,5 @@
 using DalreLix.Desktop.Controls.Themes;
-using DalreLix.Desktop.Controls.Themes.Utils;
 using DalreLix.Theme;
-using DalreLix.Theme.Data;
 using Avalonia;
 using Avalonia.Media;
 using Avalonia.Styling;

@@ -1,6 +1,5 @@
 namespace DalreLix.Desktop.Controls.DesignTokens;
 
-using DalreLix.Theme.Data;
 
 /// <summary>
 /// Same shared token list as the masonry and mention enums, in the same order. BorderRadius is 0

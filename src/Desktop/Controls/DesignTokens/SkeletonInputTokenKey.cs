@@ -1,6 +1,3 @@
-using DalreLix.IconProvider;
-using DalreLix.Theme.Data;
-using DalreLix.Theme.Style;
 using DalreLix.Theme.Utils;
 using Avalonia;
 using Avalonia.Controls;

@@ -1,7 +1,5 @@
 using DalreLix.Data;
-using DalreLix.Data.Internal;
 using DalreLix.Theme;
-using DalreLix.Theme.Data;
 using Avalonia.Media;
 using Avalonia.Media.Transformation;
 

@@ -1,9 +1,6 @@
 #nullable enable
 
 using Avalonia.Media;
-using DalreLix.Theme.Data;
-using DalreLix.Theme.Effects;
-using DalreLix.Theme.Graphics;
 using DalreLix.Theme.Utils;
 
 namespace DalreLix.Desktop.Controls.DesignTokens;

@@ -1,4 +1,3 @@
-using DalreLix.IconPkg;
 using AvaloniaFontStyle = Avalonia.Media.FontStyle;
 using AvaloniaFontWeight = Avalonia.Media.FontWeight;
 using AvaloniaThickness = Avalonia.Thickness;

@@ -1,4 +1,3 @@
-using DalreLix.Token;
 
 namespace DalreLix.Desktop.Controls.DesignTokens;
 

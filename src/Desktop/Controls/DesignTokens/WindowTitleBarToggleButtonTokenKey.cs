@@ -1,4 +1,3 @@
-using DalreLix.Theme.Data;
 
 namespace DalreLix.Desktop.Controls.DesignTokens;
 

@@ -7,7 +7,6 @@ using Avalonia.Layout;
 using Avalonia.Media;
 using DalreLix.Controls.Primitives;
 using Avalonia.Styling;
-using DalreLix.IconPkg;
 using DalreLix.Theme.Styling;
 using DalreLix.Utils;
 using Avalonia.Data;

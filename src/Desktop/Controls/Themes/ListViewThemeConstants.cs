@@ -1,10 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
-using DalreLix.Collections;
 using DalreLix.Controls;
-using DalreLix.Reflection;
 using DalreLix.Theme;
 using DalreLix.Theme.Styling;
-using DalreLix.Utils;
 using Avalonia;
 using Avalonia.Collections;
 using Avalonia.Controls;

@@ -1,12 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
-using DalreLix.Media;
 using DalreLix.Controls;
-using DalreLix.Reflection;
-using DalreLix.Styling;
 using DalreLix.Theme.Styling;
 using DalreLix.Theme.Utils;
-using DalreLix.Utils;
-using DalreLix.TypeSystem;
 using Avalonia.Animation;
 using Avalonia.Automation.Peers;
 using Avalonia.Controls;

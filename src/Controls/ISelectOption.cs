@@ -1,0 +1,8 @@
+namespace DalreLix.Controls;
+
+/// <summary>
+/// An option that a select control lists.
+/// </summary>
+public interface ISelectOption
+{
+}

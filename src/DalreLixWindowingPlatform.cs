@@ -1,0 +1,11 @@
+namespace DalreLix;
+
+/// <summary>
+/// The windowing platform an app runs on.
+/// </summary>
+public enum DalreLixWindowingPlatform
+{
+    Windows,
+    MacOS,
+    Linux
+}

@@ -1,0 +1,19 @@
+using Avalonia.Controls;
+
+namespace DalreLix.Desktop.Controls;
+
+/// <summary>
+/// Decides whether a tree item matches the tree's filter value.
+/// </summary>
+public interface ITreeItemFilter
+{
+    bool Filter(TreeView treeView, TreeViewItem treeViewItem, object? filterValue);
+}
+
+/// <summary>
+/// A node of a tree's item source.
+/// </summary>
+public interface ITreeItemNode
+{
+    object? Header { get; }
+}

@@ -1,0 +1,37 @@
+using Avalonia.Styling;
+using DalreLix.Theme.DesignTokens;
+
+namespace DalreLix.Theme;
+
+/// <summary>
+/// The library's theme, added by the app to its styles: it publishes the token values computed from
+/// <see cref="SeedToken"/> (light and dark, chosen by the theme variant) and registers each control
+/// theme for its control type.
+/// </summary>
+public partial class ThemeManager : Styles
+{
+    private static SharedToken? _defaultSharedToken;
+
+    public ThemeManager()
+    {
+        Resources.MergedDictionaries.Add(new DesignTokenResourceProvider(new SeedToken()));
+        foreach (var controlTheme in CreateControlThemes())
+        {
+            Resources[controlTheme.TargetType!] = controlTheme;
+        }
+    }
+
+    /// <summary>
+    /// The light shared tokens of the default seed, for values that markup takes as they are.
+    /// </summary>
+    internal static SharedToken DefaultSharedToken =>
+        _defaultSharedToken ??= new Styling.DefaultLightAlgorithm().Calculate(new SeedToken());
+
+    /// <summary>
+    /// The control themes, one for each control type.
+    /// </summary>
+    private static IEnumerable<ControlTheme> CreateControlThemes()
+    {
+        yield break;
+    }
+}
