@@ -32,6 +32,21 @@ public partial class ThemeManager : Styles
     /// </summary>
     private static IEnumerable<ControlTheme> CreateControlThemes()
     {
+        // family: Shared parts
+        // family: Popup, arrow box, scroll
+        // family: Buttons
+        // family: Text input
+        // family: Picker inputs and candidates
+        // family: Lists
+        // family: Tree
+        // family: Menus
+        // family: Tabs
+        // family: Calendars
+        // family: Cascader
+        // family: Tags and skeletons
+        // family: Progress, statistic, transfer, upload
+        // family: Window
+        // family: Image previewer
         yield break;
     }
 }
