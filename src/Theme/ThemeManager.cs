@@ -42,6 +42,12 @@ public partial class ThemeManager : Styles
         // family: Menus
         // family: Tabs
         // family: Calendars
+        yield return new Desktop.Controls.Themes.CalendarControlTheme();
+        yield return new Desktop.Controls.Themes.CalendarHeaderTheme();
+        yield return new Desktop.Controls.Themes.CalendarViewCellTheme();
+        yield return new Desktop.Controls.Themes.LunarCalendarViewCellTheme();
+        yield return new Desktop.Controls.Themes.CalendarTheme();
+        yield return new Desktop.Controls.Themes.CalendarItemTheme();
         // family: Cascader
         // family: Tags and skeletons
         // family: Progress, statistic, transfer, upload

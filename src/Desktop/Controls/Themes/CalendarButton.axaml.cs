@@ -1,7 +1,6 @@
 using DalreLix.Controls;
 using DalreLix.Data;
 using DalreLix.Desktop.Controls.Primitives;
-using DalreLix.IconPkg;
 using DalreLix.Theme;
 using DalreLix.Theme.Styling;
 using Avalonia;

@@ -5,13 +5,12 @@ using DalreLix.Desktop.Controls.DesignTokens;
 using DalreLix.Desktop.Controls.Internal.Calendar;
 using DalreLix.Localization;
 using DalreLix.Theme;
-using DalreLix.Theme.Data;
 using DalreLix.Theme.Styling;
-using DalreLix.Utils;
 using Avalonia;
 using Avalonia.Data;
 using Avalonia.Data.Converters;
 using Avalonia.Layout;
+using Avalonia.Markup.Xaml;
 using Avalonia.Media;
 using Avalonia.Styling;
 
@@ -26,6 +25,6 @@ internal partial class CalendarHeaderTheme : ControlTheme
     public CalendarHeaderTheme()
     {
         // Loads the paired XAML, so the theme's template setter exists only after this call.
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }

@@ -3,6 +3,7 @@ using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
 using Avalonia.Data;
 using Avalonia.Layout;
+using Avalonia.Markup.Xaml;
 using Avalonia.Media;
 using Avalonia.Styling;
 using DalreLix.Desktop.Controls.CalendarView;
@@ -18,6 +19,6 @@ internal partial class CalendarTheme : ControlTheme
     public CalendarTheme()
     {
         // Without this call the theme has no Template or style setters applied.
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }
