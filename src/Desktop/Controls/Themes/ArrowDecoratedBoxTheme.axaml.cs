@@ -10,7 +10,6 @@ using Avalonia.Media.Transformation;
 using Avalonia.Styling;
 using Avalonia.Layout;
 using DalreLix.Desktop.Controls.DesignTokens;
-using DalreLix.Motions;
 
 namespace DalreLix.Desktop.Controls.Themes;
 
