@@ -35,6 +35,7 @@ public partial class ThemeManager : Styles
         // family: Shared parts
         // family: Popup, arrow box, scroll
         yield return new Desktop.Controls.Themes.ArrowDecoratedBoxTheme();
+        yield return new Desktop.Controls.Themes.ScrollBarThumbTheme();
         // family: Buttons
         // family: Text input
         // family: Picker inputs and candidates

@@ -33,6 +33,9 @@ public class ArrowDecoratedBox : ContentControl
         set => SetValue(ArrowSizeProperty, value);
     }
 
+    /// <summary>
+    /// The opacity of the arrow alone.
+    /// </summary>
     public double ArrowOpacity
     {
         get => GetValue(ArrowOpacityProperty);
@@ -48,6 +51,9 @@ public class ArrowDecoratedBox : ContentControl
         set => SetValue(ArrowPositionProperty, value);
     }
 
+    /// <summary>
+    /// Whether the arrow is shown; without it the content's frame fills the box.
+    /// </summary>
     public bool IsArrowVisible
     {
         get => GetValue(IsArrowVisibleProperty);

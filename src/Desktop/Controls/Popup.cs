@@ -145,7 +145,7 @@ public class Popup : Avalonia.Controls.Primitives.Popup
     /// The anchor and gravity of a side placement, and whether the popup opens above or below
     /// (vertical) rather than beside the anchor.
     /// </summary>
-    internal static (PopupAnchor Anchor, PopupGravity Gravity, bool IsVertical)? SidePlacement(PlacementMode mode) => mode switch
+    private static (PopupAnchor Anchor, PopupGravity Gravity, bool IsVertical)? SidePlacement(PlacementMode mode) => mode switch
     {
         PlacementMode.Top                    => (PopupAnchor.Top, PopupGravity.Top, true),
         PlacementMode.Bottom                 => (PopupAnchor.Bottom, PopupGravity.Bottom, true),
@@ -165,7 +165,7 @@ public class Popup : Avalonia.Controls.Primitives.Popup
     /// <summary>
     /// The room a shadow takes outside the content it falls from, on each side.
     /// </summary>
-    internal static Thickness ShadowSpace(BoxShadow shadow)
+    private static Thickness ShadowSpace(BoxShadow shadow)
     {
         var reach = shadow.Blur + shadow.Spread;
         return new Thickness(Math.Ceiling(Math.Max(0, reach - shadow.OffsetX)), Math.Ceiling(Math.Max(0, reach - shadow.OffsetY)),
