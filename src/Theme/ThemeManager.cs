@@ -36,6 +36,14 @@ public partial class ThemeManager : Styles
         // family: Popup, arrow box, scroll
         // family: Buttons
         // family: Text input
+        yield return new Desktop.Controls.Primitives.Themes.InputControlFrameTheme();
+        yield return new Desktop.Controls.Primitives.Themes.AddOnDecoratedBoxTheme();
+        yield return new Desktop.Controls.Themes.TextBoxTheme();
+        yield return new Desktop.Controls.Themes.LineEditTheme();
+        yield return new Desktop.Controls.Themes.EmbeddedTextBoxTheme();
+        yield return new Desktop.Controls.Themes.ComboBoxTextBoxTheme();
+        yield return new Desktop.Controls.Themes.InputClearIconButtonTheme();
+        yield return new Desktop.Controls.Themes.RevealButtonTheme();
         // family: Picker inputs and candidates
         // family: Lists
         // family: Tree

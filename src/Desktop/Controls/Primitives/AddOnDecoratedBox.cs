@@ -8,13 +8,12 @@ using Avalonia.Media;
 using DalreLix.Controls.Primitives;
 using Avalonia.Styling;
 using DalreLix.Theme.Styling;
-using DalreLix.Utils;
 using Avalonia.Data;
 using Avalonia.Threading;
 
 namespace DalreLix.Desktop.Controls.Primitives;
 
-public partial class AddOnDecoratedBox : ContentControl,
+public partial class AddOnDecoratedBox : InputControlFrame,
                                          IControlSharedTokenResourcesHost,
                                          IWaveAdornerInfoProvider,
                                          IWaveAdornerInfoProviderV2,

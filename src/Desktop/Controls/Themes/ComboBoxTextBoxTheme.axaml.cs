@@ -1,7 +1,5 @@
 using DalreLix.Controls;
-using DalreLix.Reflection;
 using DalreLix.Theme;
-using DalreLix.Theme.Data;
 using DalreLix.Theme.Styling;
 using Avalonia;
 using Avalonia.Controls;
@@ -15,8 +13,8 @@ using Avalonia.Markup.Xaml;
 namespace DalreLix.Desktop.Controls.Themes;
 
 /// <summary>
-/// Theme for ComboBoxTextBox whose template stacks the placeholder beneath the text presenter, so
-/// typed text draws over the placeholder.
+/// Theme for ComboBoxTextBox whose template stacks the placeholder beneath the text presenter; the
+/// placeholder shows only while the text is empty.
 /// </summary>
 internal class ComboBoxTextBoxTheme : ControlTheme
 {

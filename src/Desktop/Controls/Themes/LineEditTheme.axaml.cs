@@ -11,6 +11,7 @@ using Avalonia.Layout;
 using Avalonia.Media;
 using Avalonia.Data;
 using Avalonia.Markup.Xaml.MarkupExtensions;
+using Avalonia.Styling;
 
 #pragma warning disable 1591, 0105, 0169, 0414
 
@@ -25,7 +26,7 @@ namespace DalreLix.Desktop.Controls.Themes
         public LineEditTheme()
         {
             // Must run before the theme is used, or its template and styles stay empty.
-            InitializeComponent();
+            Avalonia.Markup.Xaml.AvaloniaXamlLoader.Load(this);
         }
     }
 }

@@ -7,9 +7,9 @@ using Avalonia.Media;
 using Avalonia.Metadata;
 using DalreLix.Controls.Primitives;
 using DalreLix.Theme;
-using DalreLix.Theme.Graphics;
 using DalreLix.Theme.Resources;
 using DalreLix.Theme.Styling;
+using Avalonia.Styling;
 using Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings;
 using Avalonia.Markup.Xaml.Templates;
 
@@ -25,7 +25,7 @@ internal partial class AddOnDecoratedBoxTheme : ControlTheme
     /// </summary>
     public AddOnDecoratedBoxTheme()
     {
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
   
     }
 }
