@@ -143,8 +143,8 @@ public class DefaultLightAlgorithm
         token.SizePopupArrow = seed.SizePopupArrow;
         double Size(int steps) => seed.SizeUnit * (seed.SizeStep + steps);
         token.SizeXXL = Size(8);
-        token.SizeXL  = Size(6);
-        token.SizeLG  = Size(4);
+        token.SizeXL  = Size(4);
+        token.SizeLG  = Size(2);
         token.SizeMD  = Size(1);
         token.SizeMS  = Size(0);
         token.Size    = Size(0);
