@@ -38,6 +38,12 @@ public partial class ThemeManager : Styles
         // family: Text input
         // family: Picker inputs and candidates
         // family: Lists
+        yield return new Desktop.Controls.Themes.ListBoxTheme();
+        yield return new Desktop.Controls.Themes.ListBoxItemTheme();
+        yield return new Desktop.Controls.Themes.ListViewTheme();
+        yield return new Desktop.Controls.Themes.ListViewItemTheme();
+        yield return new Desktop.Controls.Themes.EmptyTheme();
+        yield return new Desktop.Controls.Themes.SpinTheme();
         // family: Tree
         // family: Menus
         // family: Tabs

@@ -1,3 +1,4 @@
+using Avalonia.Markup.Xaml;
 using Avalonia.Styling;
 
 namespace DalreLix.Desktop.Controls.Themes;
@@ -10,6 +11,6 @@ internal partial class ListViewItemTheme : ControlTheme
     public ListViewItemTheme()
     {
         // Loads the XAML part; without it the theme has no setters.
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }

@@ -20,7 +20,7 @@ namespace DalreLix.Desktop.Controls.Themes;
 internal static class ListViewThemeConstants
 {
     public const string ScrollViewerPart = "PART_ScrollViewer";
-    public const string TopPaginationPart = "PART_TopPagination";
-    public const string BottomPaginationPart = "PART_BottomPagination";
+    public const string TopPaginationPart = "TopPaginationPresenter";
+    public const string BottomPaginationPart = "BottomPaginationPresenter";
     public const string ListViewPart = "PART_ListView";
 }
