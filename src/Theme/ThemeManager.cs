@@ -55,6 +55,10 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.EmptyTheme();
         yield return new Desktop.Controls.Themes.SpinTheme();
         // family: Tree
+        yield return new Desktop.Controls.Themes.TreeViewTheme();
+        yield return new Desktop.Controls.Themes.TreeViewItemTheme();
+        yield return new Desktop.Controls.Themes.TreeViewItemHeaderTheme();
+        yield return new Desktop.Controls.Themes.TreeViewFlyoutPresenterTheme();
         // family: Menus
         // family: Tabs
         // family: Calendars

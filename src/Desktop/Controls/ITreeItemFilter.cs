@@ -15,5 +15,15 @@ public interface ITreeItemFilter
 /// </summary>
 public interface ITreeItemNode
 {
+    /// <summary>
+    /// The node's header; the default filter matches its text.
+    /// </summary>
     object? Header { get; }
+
+    /// <summary>
+    /// The text the tree's default item template shows.
+    /// </summary>
+    string? Text { get; }
+
+    IEnumerable<ITreeItemNode>? Children { get; }
 }

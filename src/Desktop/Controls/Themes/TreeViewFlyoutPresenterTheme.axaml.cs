@@ -4,6 +4,7 @@ using DalreLix.Theme;
 using Avalonia.Controls;
 using Avalonia.Controls.Presenters;
 using Avalonia.Layout;
+using Avalonia.Markup.Xaml;
 using Avalonia.Styling;
 
 namespace DalreLix.Desktop.Controls.Themes;
@@ -17,6 +18,6 @@ internal partial class TreeViewFlyoutPresenterTheme : ControlTheme
     public TreeViewFlyoutPresenterTheme()
         : base()
     {
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }

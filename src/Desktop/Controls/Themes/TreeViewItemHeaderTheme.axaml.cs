@@ -2,7 +2,6 @@ using DalreLix.Controls;
 using DalreLix.Controls.Primitives;
 using DalreLix.Data;
 using DalreLix.Desktop.Controls.DesignTokens;
-using DalreLix.Media;
 using DalreLix.Theme;
 using DalreLix.Theme.Styling;
 using DalreLix.Theme.Utils;

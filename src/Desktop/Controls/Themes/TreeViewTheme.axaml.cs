@@ -3,6 +3,7 @@ using Avalonia.Controls;
 using Avalonia.Controls.Documents;
 using Avalonia.Controls.Primitives;
 using Avalonia.Controls.Templates;
+using Avalonia.Markup.Xaml;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Markup.Xaml.Templates;
 using Avalonia.Markup.Xaml.Styling;
@@ -36,7 +37,7 @@ namespace DalreLix.Desktop.Controls.Themes {
         {
             // Loads the theme's setters and styles from the markup, so none of them apply until
             // this call has run.
-            this.InitializeComponent();
+            AvaloniaXamlLoader.Load(this);
         }
     }
 }
