@@ -60,6 +60,8 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.TreeViewItemHeaderTheme();
         yield return new Desktop.Controls.Themes.TreeViewFlyoutPresenterTheme();
         // family: Menus
+        yield return new Desktop.Controls.Themes.MenuItemTheme();
+        yield return new Desktop.Controls.Themes.MenuFlyoutPresenterTheme();
         // family: Tabs
         // family: Calendars
         // family: Cascader

@@ -1,3 +1,4 @@
+using Avalonia.Markup.Xaml;
 using Avalonia.Styling;
 
 namespace DalreLix.Desktop.Controls.Themes {
@@ -5,7 +6,7 @@ namespace DalreLix.Desktop.Controls.Themes {
         public MenuFlyoutPresenterTheme()
         {
             // Loads the template and setters declared in the paired XAML.
-            InitializeComponent();
+            AvaloniaXamlLoader.Load(this);
         }
     }
 }
