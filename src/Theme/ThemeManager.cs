@@ -59,6 +59,8 @@ public partial class ThemeManager : Styles
         // family: Tabs
         // family: Calendars
         // family: Cascader
+        yield return new Desktop.Controls.Themes.CascaderViewTheme();
+        yield return new Desktop.Controls.Themes.CascaderViewItemTheme();
         // family: Tags and skeletons
         // family: Progress, statistic, transfer, upload
         // family: Window
