@@ -19,6 +19,8 @@ public partial class ThemeManager : Styles
         {
             Resources[controlTheme.TargetType!] = controlTheme;
         }
+        // family: Buttons: keyed alternative themes, set as Theme="{StaticResource SearchButtonTheme}"
+        Resources["SearchButtonTheme"] = new Desktop.Controls.Themes.SearchButtonTheme();
     }
 
     /// <summary>
@@ -37,6 +39,12 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.ArrowDecoratedBoxTheme();
         yield return new Desktop.Controls.Themes.ScrollBarThumbTheme();
         // family: Buttons
+        yield return new Desktop.Controls.Themes.ButtonTheme();
+        yield return new Desktop.Controls.Themes.DropdownButtonBaseTheme();
+        yield return new Desktop.Controls.Themes.IconButtonTheme();
+        yield return new Desktop.Controls.Themes.ToggleIconButtonTheme();
+        yield return new Desktop.Controls.Themes.FloatButtonTheme();
+        yield return new Desktop.Controls.Themes.BackTopFloatButtonTheme();
         // family: Text input
         // family: Picker inputs and candidates
         // family: Lists

@@ -22,14 +22,8 @@ using DalreLix.Controls.Primitives;
 using DalreLix.Data;
 using DalreLix.Desktop.Controls.DesignTokens;
 using DalreLix.Desktop.Controls.Primitives;
-using DalreLix.Media;
 using DalreLix.Theme.Resources;
-using DalreLix.Collections;
-using DalreLix.Utils;
-using DalreLix.IconPkg;
-using DalreLix.IconPkg.AntDesign;
 using DalreLix.Icons.AntDesign;
-using Avalonia.Media.Effects;
 
 namespace DalreLix.Desktop.Controls.Themes;
 

@@ -11,7 +11,6 @@ using Avalonia.Layout;
 using Avalonia.Markup.Xaml;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Markup.Xaml.Styling;
-using Avalonia.Markup.Xaml.Data;
 using Avalonia.Styling;
 using DalreLix.Controls;
 using DalreLix.Controls.Primitives;

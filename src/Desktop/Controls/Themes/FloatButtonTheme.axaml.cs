@@ -1,3 +1,4 @@
+using Avalonia.Markup.Xaml;
 using Avalonia.Styling;
 
 namespace DalreLix.Desktop.Controls.Themes;
@@ -7,6 +8,6 @@ public partial class FloatButtonTheme : ControlTheme
     public FloatButtonTheme()
     {
         // Loads the paired XAML styles; without it the theme stays empty.
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }

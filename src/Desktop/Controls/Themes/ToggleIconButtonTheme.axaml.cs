@@ -30,6 +30,6 @@ internal partial class ToggleIconButtonTheme : ControlTheme
     {
         // Loads the XAML content into this instance; without this call the theme has no template
         // or styles.
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }
