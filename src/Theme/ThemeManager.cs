@@ -19,6 +19,8 @@ public partial class ThemeManager : Styles
         {
             Resources[controlTheme.TargetType!] = controlTheme;
         }
+        // family: Buttons: keyed alternative themes, set as Theme="{StaticResource SearchButtonTheme}"
+        Resources["SearchButtonTheme"] = new Desktop.Controls.Themes.SearchButtonTheme();
     }
 
     /// <summary>
@@ -34,12 +36,40 @@ public partial class ThemeManager : Styles
     {
         // family: Shared parts
         // family: Popup, arrow box, scroll
+        yield return new Desktop.Controls.Themes.ArrowDecoratedBoxTheme();
+        yield return new Desktop.Controls.Themes.ScrollBarThumbTheme();
         // family: Buttons
+        yield return new Desktop.Controls.Themes.ButtonTheme();
+        yield return new Desktop.Controls.Themes.DropdownButtonBaseTheme();
+        yield return new Desktop.Controls.Themes.IconButtonTheme();
+        yield return new Desktop.Controls.Themes.ToggleIconButtonTheme();
+        yield return new Desktop.Controls.Themes.FloatButtonTheme();
+        yield return new Desktop.Controls.Themes.BackTopFloatButtonTheme();
         // family: Text input
+        yield return new Desktop.Controls.Primitives.Themes.InputControlFrameTheme();
+        yield return new Desktop.Controls.Primitives.Themes.AddOnDecoratedBoxTheme();
+        yield return new Desktop.Controls.Themes.TextBoxTheme();
+        yield return new Desktop.Controls.Themes.LineEditTheme();
+        yield return new Desktop.Controls.Themes.EmbeddedTextBoxTheme();
+        yield return new Desktop.Controls.Themes.ComboBoxTextBoxTheme();
+        yield return new Desktop.Controls.Themes.InputClearIconButtonTheme();
+        yield return new Desktop.Controls.Themes.RevealButtonTheme();
         // family: Picker inputs and candidates
         // family: Lists
+        yield return new Desktop.Controls.Themes.ListBoxTheme();
+        yield return new Desktop.Controls.Themes.ListBoxItemTheme();
+        yield return new Desktop.Controls.Themes.ListViewTheme();
+        yield return new Desktop.Controls.Themes.ListViewItemTheme();
+        yield return new Desktop.Controls.Themes.EmptyTheme();
+        yield return new Desktop.Controls.Themes.SpinTheme();
         // family: Tree
+        yield return new Desktop.Controls.Themes.TreeViewTheme();
+        yield return new Desktop.Controls.Themes.TreeViewItemTheme();
+        yield return new Desktop.Controls.Themes.TreeViewItemHeaderTheme();
+        yield return new Desktop.Controls.Themes.TreeViewFlyoutPresenterTheme();
         // family: Menus
+        yield return new Desktop.Controls.Themes.MenuItemTheme();
+        yield return new Desktop.Controls.Themes.MenuFlyoutPresenterTheme();
         // family: Tabs
         // family: Calendars
         yield return new Desktop.Controls.Themes.CalendarControlTheme();
@@ -49,6 +79,8 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.CalendarTheme();
         yield return new Desktop.Controls.Themes.CalendarItemTheme();
         // family: Cascader
+        yield return new Desktop.Controls.Themes.CascaderViewTheme();
+        yield return new Desktop.Controls.Themes.CascaderViewItemTheme();
         // family: Tags and skeletons
         // family: Progress, statistic, transfer, upload
         // family: Window
