@@ -47,6 +47,12 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.InputClearIconButtonTheme();
         yield return new Desktop.Controls.Themes.RevealButtonTheme();
         // family: Picker inputs and candidates
+        yield return new Desktop.Controls.Primitives.Themes.InfoPickerInputTheme();
+        yield return new Desktop.Controls.Themes.RangeInfoPickerInputTheme();
+        yield return new Desktop.Controls.Primitives.Themes.InfoPickerTextBoxTheme();
+        yield return new Desktop.Controls.Primitives.Themes.CandidateListTheme();
+        yield return new Desktop.Controls.Primitives.Themes.CandidateListItemTheme();
+        yield return new Desktop.Controls.Themes.AbstractAutoCompleteTheme();
         // family: Lists
         yield return new Desktop.Controls.Themes.ListBoxTheme();
         yield return new Desktop.Controls.Themes.ListBoxItemTheme();

@@ -3,6 +3,7 @@ using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
 using Avalonia.Input;
 using Avalonia.Interactivity;
+using Avalonia.Markup.Xaml;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Styling;
 using DalreLix.Desktop.Controls.Primitives;
@@ -19,6 +20,6 @@ internal partial class InfoPickerInputTheme : ControlTheme
     public InfoPickerInputTheme()
     {
         // Loads the XAML; without it the theme has no setters or styles.
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }

@@ -1,3 +1,4 @@
+using Avalonia.Markup.Xaml;
 using Avalonia.Styling;
 namespace DalreLix.Desktop.Controls.Primitives.Themes;
 public partial class CandidateListItemTheme : ControlTheme
@@ -8,6 +9,6 @@ public partial class CandidateListItemTheme : ControlTheme
     /// </summary>
     public CandidateListItemTheme() : base()
     {
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }

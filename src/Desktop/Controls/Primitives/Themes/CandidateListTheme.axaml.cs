@@ -1,3 +1,4 @@
+using Avalonia.Markup.Xaml;
 using Avalonia.Styling;
 namespace DalreLix.Desktop.Controls.Primitives.Themes;
 public partial class CandidateListTheme : ControlTheme
@@ -8,6 +9,6 @@ public partial class CandidateListTheme : ControlTheme
     /// </summary>
     public CandidateListTheme() : base()
     {
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }
