@@ -6,6 +6,6 @@ namespace DalreLix;
 public enum DalreLixWindowingPlatform
 {
     Windows,
-    MacOS,
+    macOS,
     Linux
 }

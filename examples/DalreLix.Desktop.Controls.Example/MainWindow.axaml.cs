@@ -5,7 +5,7 @@ using Avalonia.Styling;
 
 namespace DalreLix.Desktop.Controls.Example;
 
-public partial class MainWindow : Window
+public partial class MainWindow : DalreLix.Desktop.Controls.Window
 {
     public MainWindow()
     {

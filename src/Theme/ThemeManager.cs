@@ -78,6 +78,10 @@ public partial class ThemeManager : Styles
         // family: Tags and skeletons
         // family: Progress, statistic, transfer, upload
         // family: Window
+        yield return new Desktop.Controls.Themes.WindowTheme();
+        yield return new Desktop.Controls.Themes.WindowTitleBarTheme();
+        yield return new Desktop.Controls.Themes.WindowTitleBarButtonTheme();
+        yield return new Desktop.Controls.Themes.WindowTitleBarToggleButtonTheme();
         // family: Image previewer
         yield break;
     }

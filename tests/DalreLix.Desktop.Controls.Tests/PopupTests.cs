@@ -12,6 +12,8 @@ using Xunit;
 
 namespace DalreLix.Desktop.Controls.Tests;
 
+using Window = Avalonia.Controls.Window;
+
 public class PopupTests
 {
     private static Window Show(Control content)

@@ -1,23 +1,19 @@
-using DalreLix.Media;
 using DalreLix.Theme;
 using DalreLix.Theme.Styling;
-using DalreLix.Utils;
 using Avalonia;
 using Avalonia.Animation;
 using Avalonia.Controls.Chrome;
 using Avalonia.Controls.Primitives;
 using Avalonia.Input;
 using Avalonia.Layout;
+using Avalonia.Markup.Xaml;
 using Avalonia.Styling;
 using Avalonia.Controls;
 using Avalonia.Controls.Converters;
 using Avalonia.Controls.Presenters;
 using Avalonia.Media;
 using DalreLix.Controls;
-using DalreLix.Controls.Themes;
 using DalreLix.Desktop.Controls.DesignTokens;
-using DalreLix.Desktop.Controls.Themes.Internal;
-using DalreLix.Platform;
 using DalreLix.Theme;
 using DalreLix.Theme.Resources;
 
@@ -33,6 +29,6 @@ internal partial class WindowTheme : ControlTheme
     {
         // Loads the markup-defined resources, styles and templates, so this call must run before
         // the theme is used.
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }

@@ -1,6 +1,7 @@
 namespace DalreLix.Desktop.Controls.Themes
 {
     using Avalonia;
+    using Avalonia.Markup.Xaml;
     using Avalonia.Metadata;
     using Avalonia.Styling;
 
@@ -12,7 +13,7 @@ namespace DalreLix.Desktop.Controls.Themes
         public WindowTitleBarButtonTheme()
         {
             // Loads the XAML setters; without it the theme stays empty.
-            InitializeComponent();
+            AvaloniaXamlLoader.Load(this);
         }
     }
 }

@@ -1,5 +1,5 @@
 using DalreLix.Desktop.Controls.DesignTokens;
-using DalreLix.IconPkg.AntDesign;
+using DalreLix.Icons.AntDesign;
 using DalreLix.Theme;
 using DalreLix.Theme.Styling;
 using Avalonia;
