@@ -83,6 +83,8 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.WindowTitleBarButtonTheme();
         yield return new Desktop.Controls.Themes.WindowTitleBarToggleButtonTheme();
         // family: Image previewer
+        yield return new Desktop.Controls.Themes.ImagePreviewerDialogTheme();
+        yield return new Desktop.Controls.Themes.ImagePreviewerTitleBarTheme();
         yield break;
     }
 }

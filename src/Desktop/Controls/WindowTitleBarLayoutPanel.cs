@@ -131,12 +131,12 @@ public class WindowTitleBarLayoutPanel : Panel
 
         left?.Measure(new Size(double.PositiveInfinity, rowHeight));
         right?.Measure(new Size(double.PositiveInfinity, rowHeight));
-        var sidesWidth = Width(left) + Width(right);
+        var sidesWidth = WidthOf(left) + WidthOf(right);
         var gaps       = Gaps(left, right, title);
         title?.Measure(new Size(Math.Max(0, available.Width - sidesWidth - gaps), rowHeight));
 
-        var width  = sidesWidth + Width(title) + gaps;
-        var height = Math.Max(Height(left), Math.Max(Height(right), Height(title)));
+        var width  = sidesWidth + WidthOf(title) + gaps;
+        var height = Math.Max(HeightOf(left), Math.Max(HeightOf(right), HeightOf(title)));
         return new Size(width, height).Inflate(insets);
     }
 
@@ -148,9 +148,9 @@ public class WindowTitleBarLayoutPanel : Panel
         var right = FindChild(WindowTitleBarLayoutRole.Right);
         var title = FindChild(WindowTitleBarLayoutRole.Title);
 
-        var leftEnd = inner.X + Width(left);
-        left?.Arrange(new Rect(inner.X, inner.Y, Width(left), inner.Height));
-        var rightStart = Math.Max(leftEnd, inner.Right - Width(right));
+        var leftEnd = inner.X + WidthOf(left);
+        left?.Arrange(new Rect(inner.X, inner.Y, WidthOf(left), inner.Height));
+        var rightStart = Math.Max(leftEnd, inner.Right - WidthOf(right));
         right?.Arrange(new Rect(rightStart, inner.Y, inner.Right - rightStart, inner.Height));
 
         if (title is not null)
@@ -182,9 +182,9 @@ public class WindowTitleBarLayoutPanel : Panel
         return finalSize;
     }
 
-    private static double Width(Control? child) => child?.DesiredSize.Width ?? 0;
+    private static double WidthOf(Control? child) => child?.DesiredSize.Width ?? 0;
 
-    private static double Height(Control? child) => child?.DesiredSize.Height ?? 0;
+    private static double HeightOf(Control? child) => child?.DesiredSize.Height ?? 0;
 
     private double Gaps(Control? left, Control? right, Control? title)
     {

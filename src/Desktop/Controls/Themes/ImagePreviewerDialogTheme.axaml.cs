@@ -2,6 +2,7 @@ using DalreLix.Desktop.Controls.DesignTokens;
 using DalreLix.Theme;
 using Avalonia.Controls;
 using Avalonia.Layout;
+using Avalonia.Markup.Xaml;
 using Avalonia.Media;
 using Avalonia.Styling;
 
@@ -15,6 +16,6 @@ internal partial class ImagePreviewerDialogTheme : ControlTheme
     /// </summary>
     public ImagePreviewerDialogTheme()
     {
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 }
