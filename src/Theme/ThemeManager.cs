@@ -72,6 +72,12 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.MenuFlyoutPresenterTheme();
         // family: Tabs
         // family: Calendars
+        yield return new Desktop.Controls.Themes.CalendarControlTheme();
+        yield return new Desktop.Controls.Themes.CalendarHeaderTheme();
+        yield return new Desktop.Controls.Themes.CalendarViewCellTheme();
+        yield return new Desktop.Controls.Themes.LunarCalendarViewCellTheme();
+        yield return new Desktop.Controls.Themes.CalendarTheme();
+        yield return new Desktop.Controls.Themes.CalendarItemTheme();
         // family: Cascader
         yield return new Desktop.Controls.Themes.CascaderViewTheme();
         yield return new Desktop.Controls.Themes.CascaderViewItemTheme();
