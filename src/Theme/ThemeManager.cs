@@ -77,6 +77,10 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.MenuItemTheme();
         yield return new Desktop.Controls.Themes.MenuFlyoutPresenterTheme();
         // family: Tabs
+        yield return new Desktop.Controls.Themes.BaseTabControlTheme();
+        yield return new Desktop.Controls.Themes.BaseTabItemTheme();
+        yield return new Desktop.Controls.Themes.BaseTabStripTheme();
+        yield return new Desktop.Controls.Themes.BaseTabStripItemTheme();
         // family: Calendars
         yield return new Desktop.Controls.Themes.CalendarControlTheme();
         yield return new Desktop.Controls.Themes.CalendarHeaderTheme();

@@ -21,7 +21,7 @@ internal partial class BaseTabStripItemTheme : ControlTheme
     public BaseTabStripItemTheme()
     {
         // Loads the XAML half, which supplies the template and state styles.
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
 
     /// <summary>

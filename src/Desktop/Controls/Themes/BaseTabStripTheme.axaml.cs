@@ -7,7 +7,6 @@ using Avalonia.LogicalTree;
 using Avalonia.Markup.Xaml;
 using Avalonia.Styling;
 using DalreLix.Theme;
-using DalreLix.Theme.Data;
 using DalreLix.Theme.Resources;
 using DalreLix.Theme.Styling;
 using Avalonia.Controls.Templates;
