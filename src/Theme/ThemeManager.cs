@@ -44,7 +44,16 @@ public partial class ThemeManager : Styles
         // family: Calendars
         // family: Cascader
         // family: Tags and skeletons
+        yield return new Desktop.Controls.Themes.AbstractSkeletonTheme();
+        yield return new Desktop.Controls.Themes.SkeletonElementTheme();
+        yield return new Desktop.Controls.Themes.SkeletonImageTheme();
         // family: Progress, statistic, transfer, upload
+        yield return new Desktop.Controls.Themes.AbstractProgressBarTheme();
+        yield return new Desktop.Controls.Themes.AbstractLineProgressTheme();
+        yield return new Desktop.Controls.Themes.AbstractCircleProgressTheme();
+        yield return new Desktop.Controls.Themes.CircleProgressTheme();
+        yield return new Desktop.Controls.Themes.AbstractStatisticTheme();
+        yield return new Desktop.Controls.Themes.StatisticTheme();
         // family: Window
         // family: Image previewer
         yield break;

@@ -26,5 +26,5 @@ internal class AbstractSkeletonTheme : ControlTheme
     }
 
     private void InitializeComponent([CallerFilePath] string? avaloniaXamlIlSourceFile = null, [CallerLineNumber] int avaloniaXamlIlSourceLine = 0)
-        => AvaloniaXamlLoader.Load(this, avaloniaXamlIlSourceFile, avaloniaXamlIlSourceLine);
+        => AvaloniaXamlLoader.Load(this);
 }

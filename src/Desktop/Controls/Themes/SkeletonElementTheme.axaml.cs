@@ -18,5 +18,5 @@ internal class SkeletonElementTheme : ControlTheme
     }
 
     private void InitializeComponent([CallerFilePath] string? avaloniaXamlIlSourceFile = null, [CallerLineNumber] int avaloniaXamlIlSourceLine = 0)
-        => AvaloniaXamlLoader.Load(this, avaloniaXamlIlSourceFile, avaloniaXamlIlSourceLine);
+        => AvaloniaXamlLoader.Load(this);
 }

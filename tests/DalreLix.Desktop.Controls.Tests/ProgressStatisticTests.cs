@@ -1,0 +1,153 @@
+using System.Globalization;
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Controls.Presenters;
+using Avalonia.Headless;
+using Path = Avalonia.Controls.Shapes.Path;
+using Avalonia.Headless.XUnit;
+using Avalonia.Media;
+using Avalonia.VisualTree;
+using DalreLix.Controls;
+using DalreLix.Controls.Commons;
+using Xunit;
+
+namespace DalreLix.Desktop.Controls.Tests;
+
+public class ProgressStatisticTests
+{
+    private static readonly Color DefaultColor = Color.Parse("#1677FF");
+    private static readonly Color SuccessColor = Color.Parse("#52C41A");
+    private static readonly Color ErrorColor = Color.Parse("#FF4D4F");
+
+    private static Window Show(params Control[] controls)
+    {
+        var panel = new StackPanel { Width = 300 };
+        panel.Children.AddRange(controls);
+        var window = new Window { Content = panel, Width = 400, Height = 400, Background = Brushes.White };
+        window.Show();
+        return window;
+    }
+
+    private static T Part<T>(Visual owner, string name) where T : Control =>
+        owner.GetVisualDescendants().OfType<T>().First(part => part.Name == name);
+
+    private static Color StrokeOf(AbstractProgressBar progress) => ((ISolidColorBrush)progress.StrokeBrush!).Color;
+
+    /// <summary>
+    /// The pixels of <paramref name="color"/> in the row through the middle of <paramref name="control"/>.
+    /// </summary>
+    private static int CountRowPixels(Window window, Control control, Color color)
+    {
+        using var frame = window.CaptureRenderedFrame()!;
+        var width  = frame.PixelSize.Width;
+        var pixels = new byte[width * 4 * frame.PixelSize.Height];
+        var handle = System.Runtime.InteropServices.GCHandle.Alloc(pixels, System.Runtime.InteropServices.GCHandleType.Pinned);
+        try
+        {
+            frame.CopyPixels(new PixelRect(frame.PixelSize), handle.AddrOfPinnedObject(), pixels.Length, width * 4);
+        }
+        finally
+        {
+            handle.Free();
+        }
+        var isBgra = frame.Format == Avalonia.Platform.PixelFormat.Bgra8888;
+        var row    = (int)control.TranslatePoint(new Point(0, control.Bounds.Height / 2), window)!.Value.Y;
+        var count  = 0;
+        for (var x = 0; x < width; x++)
+        {
+            var i = (row * width + x) * 4;
+            var (r, b) = isBgra ? (pixels[i + 2], pixels[i]) : (pixels[i], pixels[i + 2]);
+            if (r == color.R && pixels[i + 1] == color.G && b == color.B)
+            {
+                count++;
+            }
+        }
+        return count;
+    }
+
+    [AvaloniaFact]
+    public void Line_progress_writes_its_percentage_and_draws_a_track_of_that_share()
+    {
+        var progress = new ProgressBar { Value = 30, IsMotionEnabled = false };
+        var window   = Show(progress);
+
+        Assert.Equal("30%", Part<Label>(progress, "PART_PercentageLabel").Content);
+        Assert.Equal(DefaultColor, StrokeOf(progress));
+        var label = Part<LayoutTransformControl>(progress, "PART_LayoutTransformControl");
+        var bar   = label.Bounds.X - progress.LineExtraInfoMargin;
+        Assert.InRange(CountRowPixels(window, progress, DefaultColor), bar * 0.3 - 3, bar * 0.3 + 1);
+    }
+
+    [AvaloniaFact]
+    public void Completion_and_status_choose_the_colour_and_the_info()
+    {
+        var completed = new ProgressBar { Value = 150, IsMotionEnabled = false };
+        var exception = new ProgressBar { Value = 40, Status = ProgressStatus.Exception, IsMotionEnabled = false };
+        var success   = new ProgressBar { Value = 40, Status = ProgressStatus.Success, IsMotionEnabled = false };
+        Show(completed, exception, success);
+
+        // The value stops at the maximum; there the progress is complete and shows success.
+        Assert.Equal(100, completed.Value);
+        Assert.True(completed.IsCompleted);
+        Assert.Equal(SuccessColor, StrokeOf(completed));
+        Assert.True(Part<IconPresenter>(completed, "PART_SuccessCompletedIconPresenter").IsVisible);
+        Assert.False(Part<LayoutTransformControl>(completed, "PART_LayoutTransformControl").IsVisible);
+
+        Assert.False(exception.IsCompleted);
+        Assert.Equal(ErrorColor, StrokeOf(exception));
+        var exceptionIcon = Part<IconPresenter>(exception, "PART_ExceptionCompletedIconPresenter");
+        Assert.True(exceptionIcon.IsVisible);
+        Assert.Equal(ErrorColor, ((ISolidColorBrush)exceptionIcon.IconBrush!).Color);
+        Assert.False(Part<Label>(exception, "PART_PercentageLabel").IsVisible);
+        Assert.False(Part<IconPresenter>(exception, "PART_SuccessCompletedIconPresenter").IsVisible);
+
+        Assert.True(Part<IconPresenter>(success, "PART_SuccessCompletedIconPresenter").IsVisible);
+        Assert.False(Part<Label>(success, "PART_PercentageLabel").IsVisible);
+    }
+
+    [AvaloniaFact]
+    public void Circle_progress_draws_its_arcs_clockwise_from_the_top()
+    {
+        var progress = new CircleProgress { Value = 25, SuccessValue = 0, StrokeThickness = 10, IsMotionEnabled = false };
+        Show(progress);
+
+        Assert.Equal(new Size(120, 120), progress.Bounds.Size);
+        Assert.Equal(new Rect(5, 5, 110, 110), Part<Path>(progress, "PART_ProgressRail").Data!.Bounds);
+        // A quarter turn from the top ends at the right: the arc spans the upper right quarter.
+        var track = Part<Path>(progress, "PART_ProgressTrack").Data!.Bounds;
+        Assert.Equal(60, track.Left, 1);
+        Assert.Equal(115, track.Right, 1);
+        Assert.Equal(5, track.Top, 1);
+        Assert.Equal(60, track.Bottom, 1);
+        Assert.Null(Part<Path>(progress, "PART_ProgressSuccess").Data);
+        Assert.Equal("25%", Part<Label>(progress, "PART_PercentageLabel").Content);
+        Assert.Equal(24, Part<Label>(progress, "PART_PercentageLabel").FontSize);
+    }
+
+    [AvaloniaFact]
+    public void Statistic_shows_its_title_and_its_prefix_before_the_formatted_value()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        try
+        {
+            var statistic = new Statistic { Header = "Balance", Value = 1128.456, Precision = 2, ValuePrefixAddOn = "$" };
+            Show(statistic);
+
+            var layout   = Part<StackPanel>(statistic, "ContentLayout");
+            var prefix   = Part<ContentPresenter>(statistic, "ValuePrefixAddOn");
+            var value    = Part<TextBlock>(statistic, "ValueText");
+            Assert.Equal("1,128.46", value.Text);
+            Assert.True(prefix.IsVisible);
+            Assert.True(prefix.Bounds.Right <= value.Bounds.Left);
+            Assert.Equal(24, value.FontSize);
+            Assert.Equal(14, Part<ContentPresenter>(statistic, "HeaderPresenter").FontSize);
+            Assert.False(Part<ContentPresenter>(statistic, "ValueSuffixAddOn").IsVisible);
+            Assert.Same(layout, value.GetVisualParent());
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+    }
+}
