@@ -34,10 +34,26 @@ public partial class ThemeManager : Styles
     {
         // family: Shared parts
         // family: Popup, arrow box, scroll
+        yield return new Desktop.Controls.Themes.ArrowDecoratedBoxTheme();
+        yield return new Desktop.Controls.Themes.ScrollBarThumbTheme();
         // family: Buttons
         // family: Text input
+        yield return new Desktop.Controls.Primitives.Themes.InputControlFrameTheme();
+        yield return new Desktop.Controls.Primitives.Themes.AddOnDecoratedBoxTheme();
+        yield return new Desktop.Controls.Themes.TextBoxTheme();
+        yield return new Desktop.Controls.Themes.LineEditTheme();
+        yield return new Desktop.Controls.Themes.EmbeddedTextBoxTheme();
+        yield return new Desktop.Controls.Themes.ComboBoxTextBoxTheme();
+        yield return new Desktop.Controls.Themes.InputClearIconButtonTheme();
+        yield return new Desktop.Controls.Themes.RevealButtonTheme();
         // family: Picker inputs and candidates
         // family: Lists
+        yield return new Desktop.Controls.Themes.ListBoxTheme();
+        yield return new Desktop.Controls.Themes.ListBoxItemTheme();
+        yield return new Desktop.Controls.Themes.ListViewTheme();
+        yield return new Desktop.Controls.Themes.ListViewItemTheme();
+        yield return new Desktop.Controls.Themes.EmptyTheme();
+        yield return new Desktop.Controls.Themes.SpinTheme();
         // family: Tree
         // family: Menus
         // family: Tabs

@@ -5,7 +5,7 @@ using DalreLix.Controls;
 namespace DalreLix.Icons.AntDesign;
 
 /// <summary>
-/// A cross cut out of a filled circle. Path data: Ant Design icon set.
+/// A cross in a filled circle. Path data: Ant Design icon set.
 /// </summary>
 public class CloseCircleFilled : Icon
 {
