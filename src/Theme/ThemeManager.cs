@@ -79,6 +79,8 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.AbstractSkeletonTheme();
         yield return new Desktop.Controls.Themes.SkeletonElementTheme();
         yield return new Desktop.Controls.Themes.SkeletonImageTheme();
+        yield return new Desktop.Controls.Themes.TagTheme();
+        yield return new Desktop.Controls.Themes.CheckableTagTheme();
         // family: Progress, statistic, transfer, upload
         yield return new Desktop.Controls.Themes.AbstractProgressBarTheme();
         yield return new Desktop.Controls.Themes.AbstractLineProgressTheme();

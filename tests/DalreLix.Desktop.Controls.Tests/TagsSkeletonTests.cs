@@ -2,6 +2,8 @@ using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
+using Avalonia.Input;
+using Avalonia.Interactivity;
 using Avalonia.Media;
 using Avalonia.Threading;
 using Avalonia.VisualTree;
@@ -23,6 +25,95 @@ public class TagsSkeletonTests
 
     private static T Part<T>(Visual owner, string name) where T : Control =>
         owner.GetVisualDescendants().OfType<T>().First(part => part.Name == name);
+
+    /// <summary>
+    /// Lays out and renders the last changes: the pointer finds its target in the rendered scene.
+    /// </summary>
+    private static void Settle()
+    {
+        for (var tick = 0; tick < 3; tick++)
+        {
+            Thread.Sleep(10);
+            AvaloniaHeadlessPlatform.ForceRenderTimerTick();
+            Dispatcher.UIThread.RunJobs();
+        }
+    }
+
+    private static void Click(Window window, Visual target)
+    {
+        Settle();
+        var centre = target.TranslatePoint(new Point(target.Bounds.Width / 2, target.Bounds.Height / 2), window)!.Value;
+        window.MouseDown(centre, MouseButton.Left);
+        Settle();
+        window.MouseUp(centre, MouseButton.Left);
+    }
+
+    private static Color ColorOf(IBrush? brush) => ((ISolidColorBrush)brush!).Color;
+
+    [AvaloniaFact]
+    public void Closable_tag_close_button_raises_closed_and_hides_the_tag_unless_handled()
+    {
+        var tag    = new Tag { Text = "Closable", IsClosable = true };
+        var kept   = new Tag { Text = "Kept", IsClosable = true };
+        var plain  = new Tag { Text = "Plain" };
+        var window = Show(tag, kept, plain);
+        var closed = 0;
+        tag.Closed += (_, _) => closed++;
+        kept.Closed += (_, e) => e.Handled = true;
+
+        Click(window, Part<Control>(tag, Tag.CloseButtonPart));
+        Click(window, Part<Control>(kept, Tag.CloseButtonPart));
+
+        Assert.Equal(1, closed);
+        Assert.False(tag.IsVisible);
+        Assert.True(kept.IsVisible);
+        Assert.False(Part<Control>(plain, Tag.CloseButtonPart).IsVisible);
+    }
+
+    [AvaloniaFact]
+    public void Tag_colour_names_a_preset_a_status_or_a_colour_and_the_variant_places_it()
+    {
+        var plain   = new Tag { Text = "Plain" };
+        var preset  = new Tag { Text = "Blue", TagColor = "blue" };
+        var solid   = new Tag { Text = "Blue", TagColor = "Blue", Variant = TagVariant.Solid };
+        var status  = new Tag { Text = "Done", TagColor = "success", Variant = TagVariant.Outlined };
+        var custom  = new Tag { Text = "Custom", TagColor = "#f50" };
+        Show(plain, preset, solid, status, custom);
+
+        Assert.Equal(Color.Parse("#FAFAFA"), ColorOf(plain.Background));
+        Assert.DoesNotContain(":preset-color", plain.Classes);
+
+        Assert.Contains(":preset-color", preset.Classes);
+        Assert.Equal(Color.Parse("#E6F4FF"), ColorOf(preset.Background));
+        Assert.Equal(Color.Parse("#0958D9"), ColorOf(preset.Foreground));
+        Assert.Equal(Color.Parse("#1677FF"), ColorOf(solid.Background));
+        Assert.Equal(Colors.White, ColorOf(solid.Foreground));
+
+        Assert.Contains(":status-color", status.Classes);
+        Assert.Equal(Color.Parse("#F6FFED"), ColorOf(status.Background));
+        Assert.Equal(Color.Parse("#B7EB8F"), ColorOf(status.BorderBrush));
+
+        Assert.Contains(":custom-color", custom.Classes);
+        Assert.Equal(Color.Parse("#FF5500"), ColorOf(custom.Background));
+
+        custom.TagColor = null;
+        Assert.DoesNotContain(":custom-color", custom.Classes);
+        Assert.Equal(Color.Parse("#FAFAFA"), ColorOf(custom.Background));
+    }
+
+    [AvaloniaFact]
+    public void Checkable_tag_toggles_when_clicked()
+    {
+        var tag    = new CheckableTag { Content = "Movies", IsMotionEnabled = false };
+        var window = Show(tag);
+
+        Click(window, tag);
+        Assert.True(tag.IsChecked);
+        // Checked, with the pointer still over it: the primary hover colour.
+        Assert.Equal(Color.Parse("#4096FF"), ColorOf(tag.Background));
+        Click(window, tag);
+        Assert.False(tag.IsChecked);
+    }
 
     private static void Advance(int milliseconds)
     {

@@ -4,7 +4,6 @@ using DalreLix.Controls.Commons;
 using DalreLix.Controls.Primitives;
 using DalreLix.Data;
 using DalreLix.Desktop.Controls.DesignTokens;
-using DalreLix.Theme.Controls;
 using DalreLix.Theme.Resources;
 using Avalonia;
 using Avalonia.Animation;
