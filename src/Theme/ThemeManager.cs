@@ -88,6 +88,10 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.CircleProgressTheme();
         yield return new Desktop.Controls.Themes.AbstractStatisticTheme();
         yield return new Desktop.Controls.Themes.StatisticTheme();
+        yield return new Desktop.Controls.Themes.AbstractTransferTheme();
+        yield return new Desktop.Controls.Themes.ListTransferTheme();
+        yield return new Desktop.Controls.Themes.AbstractUploadPictureContentTheme();
+        yield return new Desktop.Controls.Themes.UploadPictureDefaultContentTheme();
         // family: Window
         // family: Image previewer
         yield break;

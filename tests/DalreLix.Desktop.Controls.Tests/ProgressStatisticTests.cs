@@ -5,10 +5,13 @@ using Avalonia.Controls.Presenters;
 using Avalonia.Headless;
 using Path = Avalonia.Controls.Shapes.Path;
 using Avalonia.Headless.XUnit;
+using Avalonia.Input;
 using Avalonia.Media;
+using Avalonia.Threading;
 using Avalonia.VisualTree;
 using DalreLix.Controls;
 using DalreLix.Controls.Commons;
+using DalreLix.Controls.Data;
 using Xunit;
 
 namespace DalreLix.Desktop.Controls.Tests;
@@ -149,5 +152,98 @@ public class ProgressStatisticTests
         {
             CultureInfo.CurrentCulture = culture;
         }
+    }
+
+    private sealed record Item(string Text) : IListItemData
+    {
+        public object? Content => Text;
+        public string? Title => Text;
+    }
+
+    /// <summary>
+    /// Lays out and renders the last changes: the pointer finds its target in the rendered scene.
+    /// </summary>
+    private static void Settle()
+    {
+        for (var tick = 0; tick < 3; tick++)
+        {
+            Thread.Sleep(10);
+            AvaloniaHeadlessPlatform.ForceRenderTimerTick();
+            Dispatcher.UIThread.RunJobs();
+        }
+    }
+
+    private static void Click(Window window, Visual target)
+    {
+        Settle();
+        var centre = target.TranslatePoint(new Point(target.Bounds.Width / 2, target.Bounds.Height / 2), window)!.Value;
+        window.MouseDown(centre, MouseButton.Left);
+        Settle();
+        window.MouseUp(centre, MouseButton.Left);
+    }
+
+    /// <summary>
+    /// Presses a button from the keyboard (pointer clicks on buttons are covered by the button tests).
+    /// </summary>
+    private static void Press(Window window, Avalonia.Controls.Button button)
+    {
+        Assert.True(button.Focus());
+        window.KeyPress(Key.Enter, RawInputModifiers.None, PhysicalKey.Enter, null);
+    }
+
+    [AvaloniaFact]
+    public void Transfer_moves_the_selected_source_items_to_the_target()
+    {
+        var transfer = new ListTransfer { IsMotionEnabled = false };
+        var apple    = new Item("Apple");
+        var pear     = new Item("Pear");
+        var plum     = new Item("Plum");
+        transfer.SourceItems!.Add(apple);
+        transfer.SourceItems.Add(pear);
+        transfer.SourceItems.Add(plum);
+        var window = new Window { Content = transfer, Width = 600, Height = 400 };
+        window.Show();
+
+        var source   = Part<Avalonia.Controls.ListBox>(transfer, ListTransfer.SourceListPart);
+        var toTarget = Part<Avalonia.Controls.Button>(transfer, ListTransfer.MoveToTargetButtonPart);
+        var toSource = Part<Avalonia.Controls.Button>(transfer, ListTransfer.MoveToSourceButtonPart);
+        Assert.False(toTarget.IsEnabled);
+        Assert.Equal("Pear", source.GetVisualDescendants().OfType<TextBlock>().Select(text => text.Text).ElementAt(1));
+
+        source.SelectedItems!.Add(apple);
+        source.SelectedItems.Add(plum);
+        Assert.Equal("2/3", transfer.SourceCountText);
+        Press(window, toTarget);
+
+        Assert.Equal([pear], transfer.SourceItems.Cast<object>());
+        Assert.Equal([apple, plum], transfer.TargetItems!.Cast<object>());
+        Assert.Equal("0/1", transfer.SourceCountText);
+        Assert.Equal("0/2", transfer.TargetCountText);
+        Assert.False(toTarget.IsEnabled);
+        Assert.False(toSource.IsEnabled);
+
+        // The selections icon selects a whole list; the left arrow brings it back.
+        Click(window, Part<Border>(transfer, ListTransfer.TargetSelectionsPart));
+        Assert.True(toSource.IsEnabled);
+        Press(window, toSource);
+        Assert.Equal([pear, apple, plum], transfer.SourceItems.Cast<object>());
+        Assert.Empty(transfer.TargetItems);
+    }
+
+    [AvaloniaFact]
+    public void Upload_picture_content_shows_its_mask_on_hover_and_its_status_in_its_border()
+    {
+        var done   = new UploadPictureDefaultContent { FileName = "a.png", Width = 100, Height = 100, IsMotionEnabled = false };
+        var failed = new UploadPictureDefaultContent { FileName = "b.png", Width = 100, Height = 100, Status = UploadPictureStatus.Failed };
+        var window = Show(done, failed);
+        var removed = 0;
+        done.RemoveRequested += (_, _) => removed++;
+
+        Assert.Equal(0, Part<Border>(done, "Mask").Opacity);
+        Assert.Equal(ErrorColor, ((ISolidColorBrush)failed.BorderBrush!).Color);
+        Click(window, Part<Control>(done, UploadPictureDefaultContent.RemoveButtonPart));
+
+        Assert.Equal(1, Part<Border>(done, "Mask").Opacity);
+        Assert.Equal(1, removed);
     }
 }
