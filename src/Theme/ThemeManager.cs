@@ -92,7 +92,22 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.CascaderViewTheme();
         yield return new Desktop.Controls.Themes.CascaderViewItemTheme();
         // family: Tags and skeletons
+        yield return new Desktop.Controls.Themes.AbstractSkeletonTheme();
+        yield return new Desktop.Controls.Themes.SkeletonElementTheme();
+        yield return new Desktop.Controls.Themes.SkeletonImageTheme();
+        yield return new Desktop.Controls.Themes.TagTheme();
+        yield return new Desktop.Controls.Themes.CheckableTagTheme();
         // family: Progress, statistic, transfer, upload
+        yield return new Desktop.Controls.Themes.AbstractProgressBarTheme();
+        yield return new Desktop.Controls.Themes.AbstractLineProgressTheme();
+        yield return new Desktop.Controls.Themes.AbstractCircleProgressTheme();
+        yield return new Desktop.Controls.Themes.CircleProgressTheme();
+        yield return new Desktop.Controls.Themes.AbstractStatisticTheme();
+        yield return new Desktop.Controls.Themes.StatisticTheme();
+        yield return new Desktop.Controls.Themes.AbstractTransferTheme();
+        yield return new Desktop.Controls.Themes.ListTransferTheme();
+        yield return new Desktop.Controls.Themes.AbstractUploadPictureContentTheme();
+        yield return new Desktop.Controls.Themes.UploadPictureDefaultContentTheme();
         // family: Window
         yield return new Desktop.Controls.Themes.WindowTheme();
         yield return new Desktop.Controls.Themes.WindowTitleBarTheme();
