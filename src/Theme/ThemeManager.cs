@@ -19,7 +19,7 @@ public partial class ThemeManager : Styles
         {
             Resources[controlTheme.TargetType!] = controlTheme;
         }
-        // family: Buttons: keyed alternative themes, set as Theme="{StaticResource SearchButtonTheme}"
+        // Keyed alternative themes, set as Theme="{StaticResource SearchButtonTheme}".
         Resources["SearchButtonTheme"] = new Desktop.Controls.Themes.SearchButtonTheme();
     }
 
@@ -34,18 +34,17 @@ public partial class ThemeManager : Styles
     /// </summary>
     private static IEnumerable<ControlTheme> CreateControlThemes()
     {
-        // family: Shared parts
-        // family: Popup, arrow box, scroll
+        // Popup, arrow box, scroll
         yield return new Desktop.Controls.Themes.ArrowDecoratedBoxTheme();
         yield return new Desktop.Controls.Themes.ScrollBarThumbTheme();
-        // family: Buttons
+        // Buttons
         yield return new Desktop.Controls.Themes.ButtonTheme();
         yield return new Desktop.Controls.Themes.DropdownButtonBaseTheme();
         yield return new Desktop.Controls.Themes.IconButtonTheme();
         yield return new Desktop.Controls.Themes.ToggleIconButtonTheme();
         yield return new Desktop.Controls.Themes.FloatButtonTheme();
         yield return new Desktop.Controls.Themes.BackTopFloatButtonTheme();
-        // family: Text input
+        // Text input
         yield return new Desktop.Controls.Primitives.Themes.InputControlFrameTheme();
         yield return new Desktop.Controls.Primitives.Themes.AddOnDecoratedBoxTheme();
         yield return new Desktop.Controls.Themes.TextBoxTheme();
@@ -54,50 +53,50 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.ComboBoxTextBoxTheme();
         yield return new Desktop.Controls.Themes.InputClearIconButtonTheme();
         yield return new Desktop.Controls.Themes.RevealButtonTheme();
-        // family: Picker inputs and candidates
+        // Picker inputs and candidates
         yield return new Desktop.Controls.Primitives.Themes.InfoPickerInputTheme();
         yield return new Desktop.Controls.Themes.RangeInfoPickerInputTheme();
         yield return new Desktop.Controls.Primitives.Themes.InfoPickerTextBoxTheme();
         yield return new Desktop.Controls.Primitives.Themes.CandidateListTheme();
         yield return new Desktop.Controls.Primitives.Themes.CandidateListItemTheme();
         yield return new Desktop.Controls.Themes.AbstractAutoCompleteTheme();
-        // family: Lists
+        // Lists
         yield return new Desktop.Controls.Themes.ListBoxTheme();
         yield return new Desktop.Controls.Themes.ListBoxItemTheme();
         yield return new Desktop.Controls.Themes.ListViewTheme();
         yield return new Desktop.Controls.Themes.ListViewItemTheme();
         yield return new Desktop.Controls.Themes.EmptyTheme();
         yield return new Desktop.Controls.Themes.SpinTheme();
-        // family: Tree
+        // Tree
         yield return new Desktop.Controls.Themes.TreeViewTheme();
         yield return new Desktop.Controls.Themes.TreeViewItemTheme();
         yield return new Desktop.Controls.Themes.TreeViewItemHeaderTheme();
         yield return new Desktop.Controls.Themes.TreeViewFlyoutPresenterTheme();
-        // family: Menus
+        // Menus
         yield return new Desktop.Controls.Themes.MenuItemTheme();
         yield return new Desktop.Controls.Themes.MenuFlyoutPresenterTheme();
-        // family: Tabs
+        // Tabs
         yield return new Desktop.Controls.Themes.BaseTabControlTheme();
         yield return new Desktop.Controls.Themes.BaseTabItemTheme();
         yield return new Desktop.Controls.Themes.BaseTabStripTheme();
         yield return new Desktop.Controls.Themes.BaseTabStripItemTheme();
-        // family: Calendars
+        // Calendars
         yield return new Desktop.Controls.Themes.CalendarControlTheme();
         yield return new Desktop.Controls.Themes.CalendarHeaderTheme();
         yield return new Desktop.Controls.Themes.CalendarViewCellTheme();
         yield return new Desktop.Controls.Themes.LunarCalendarViewCellTheme();
         yield return new Desktop.Controls.Themes.CalendarTheme();
         yield return new Desktop.Controls.Themes.CalendarItemTheme();
-        // family: Cascader
+        // Cascader
         yield return new Desktop.Controls.Themes.CascaderViewTheme();
         yield return new Desktop.Controls.Themes.CascaderViewItemTheme();
-        // family: Tags and skeletons
+        // Tags and skeletons
         yield return new Desktop.Controls.Themes.AbstractSkeletonTheme();
         yield return new Desktop.Controls.Themes.SkeletonElementTheme();
         yield return new Desktop.Controls.Themes.SkeletonImageTheme();
         yield return new Desktop.Controls.Themes.TagTheme();
         yield return new Desktop.Controls.Themes.CheckableTagTheme();
-        // family: Progress, statistic, transfer, upload
+        // Progress, statistic, transfer, upload
         yield return new Desktop.Controls.Themes.AbstractProgressBarTheme();
         yield return new Desktop.Controls.Themes.AbstractLineProgressTheme();
         yield return new Desktop.Controls.Themes.AbstractCircleProgressTheme();
@@ -108,12 +107,12 @@ public partial class ThemeManager : Styles
         yield return new Desktop.Controls.Themes.ListTransferTheme();
         yield return new Desktop.Controls.Themes.AbstractUploadPictureContentTheme();
         yield return new Desktop.Controls.Themes.UploadPictureDefaultContentTheme();
-        // family: Window
+        // Window
         yield return new Desktop.Controls.Themes.WindowTheme();
         yield return new Desktop.Controls.Themes.WindowTitleBarTheme();
         yield return new Desktop.Controls.Themes.WindowTitleBarButtonTheme();
         yield return new Desktop.Controls.Themes.WindowTitleBarToggleButtonTheme();
-        // family: Image previewer
+        // Image previewer
         yield return new Desktop.Controls.Themes.ImagePreviewerDialogTheme();
         yield return new Desktop.Controls.Themes.ImagePreviewerTitleBarTheme();
         yield break;

@@ -7,7 +7,7 @@ namespace DalreLix.Desktop.Controls;
 /// <summary>
 /// The small icon button at the end of an input that empties it.
 /// </summary>
-public class InputClearIconButton : Button
+public class InputClearIconButton : Avalonia.Controls.Button
 {
     public static readonly StyledProperty<Icon?> IconProperty =
         AvaloniaProperty.Register<InputClearIconButton, Icon?>(nameof(Icon));
