@@ -22,7 +22,12 @@ public partial class MainWindow : DalreLix.Desktop.Controls.Window
         Opened += (_, _) => Dispatcher.UIThread.Post(() =>
         {
             page.ScrollToHome();
-            Dispatcher.UIThread.Post(() => popupToggle.IsChecked = true, DispatcherPriority.Background);
+            Dispatcher.UIThread.Post(() =>
+            {
+                popupToggle.IsChecked = true;
+                // The popup stays where it opened; it closes when the page scrolls away from it.
+                page.ScrollChanged += (_, _) => popupToggle.IsChecked = false;
+            }, DispatcherPriority.Background);
         }, DispatcherPriority.Background);
     }
 }
