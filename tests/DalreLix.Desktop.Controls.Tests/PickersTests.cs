@@ -1,5 +1,6 @@
 using Avalonia;
 using Avalonia.Controls;
+using Avalonia.Controls.Presenters;
 using Avalonia.Controls.Shapes;
 using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
@@ -91,6 +92,17 @@ public class PickersTests
         picker.InfoIcon = null;
         Dispatcher.UIThread.RunJobs();
         Assert.False(button.IsVisible);
+    }
+
+    [AvaloniaFact]
+    public void The_picker_text_starts_at_the_input_padding()
+    {
+        var picker = new InfoPickerInput { Text = "Apple", PreferredInputWidth = 150 };
+        Show(picker);
+        var box  = Part<AddOnDecoratedBox>(picker, InfoPickerInput.AddOnDecoratedBoxPart);
+        var text = Part<TextPresenter>(picker, "PART_TextPresenter");
+        var edge = box.BorderThickness.Left + Part<Decorator>(box, "PART_ContentFrame").Padding.Left;
+        Assert.Equal(edge, text.TranslatePoint(default, box)!.Value.X, 1);
     }
 
     [AvaloniaFact]
