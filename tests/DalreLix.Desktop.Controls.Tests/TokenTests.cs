@@ -78,6 +78,8 @@ public class TokenTests
         Assert.Equal(40d, controlHeightLG);
         Assert.True(window.TryFindResource(SharedTokenKey.FontHeight, out var fontHeight));
         Assert.Equal(22d, fontHeight);
+        Assert.True(window.TryFindResource(SharedTokenKey.FontSizeLG, out var fontSizeLG));
+        Assert.Equal(16d, fontSizeLG);
         // A shared member of a control key enum is the shared token of the same number.
         Assert.True(window.TryFindResource(ButtonTokenKey.PaddingSM, out var paddingSM));
         Assert.Equal(12d, paddingSM);

@@ -1,6 +1,7 @@
 using Avalonia;
 using Avalonia.Media;
 using DalreLix.Theme.DesignTokens;
+using DalreLix.Theme.Palette;
 
 namespace DalreLix.Desktop.Controls;
 
@@ -33,13 +34,13 @@ internal sealed class ImagePreviewerToken : AbstractControlDesignToken
         var lightSolid = shared.ColorTextLightSolid;
         // The operations are light on the dark mask: the solid light text colour at 65 %, 85 % on
         // hover and 25 % when disabled; the switch buttons are a dark fill that darkens on hover.
-        PreviewOperationColor         = WithAlpha(lightSolid, 0.65);
-        PreviewOperationHoverColor    = WithAlpha(lightSolid, 0.85);
-        PreviewOperationColorDisabled = WithAlpha(lightSolid, 0.25);
+        PreviewOperationColor         = PaletteGenerator.WithAlpha(lightSolid, 0.65);
+        PreviewOperationHoverColor    = PaletteGenerator.WithAlpha(lightSolid, 0.85);
+        PreviewOperationColorDisabled = PaletteGenerator.WithAlpha(lightSolid, 0.25);
         PreviewOperationSize          = shared.FontSizeIcon * 1.5;
         ImagePreviewSwitchSize        = shared.ControlHeightLG;
-        NavButtonBgColor              = WithAlpha(Colors.Black, 0.1);
-        NavButtonBgHoverColor         = WithAlpha(Colors.Black, 0.2);
+        NavButtonBgColor              = PaletteGenerator.WithAlpha(Colors.Black, 0.1);
+        NavButtonBgHoverColor         = PaletteGenerator.WithAlpha(Colors.Black, 0.2);
         MaskBgColor                   = shared.ColorBgMask;
         TitleBarBackgroundColor       = shared.ColorBgContainer;
         FloatToolbarPadding           = new Thickness(shared.PaddingLG, 0);
@@ -48,7 +49,4 @@ internal sealed class ImagePreviewerToken : AbstractControlDesignToken
         DialogMinWidth                = shared.ControlHeightLG * 10;
         DialogMinHeight               = shared.ControlHeightLG * 8;
     }
-
-    private static Color WithAlpha(Color color, double alpha) =>
-        Color.FromArgb((byte)Math.Round(alpha * 255), color.R, color.G, color.B);
 }

@@ -30,7 +30,7 @@ public static class MacStandardWindowButtons
     public static void SetSpacing(Avalonia.Controls.Window window, double value) => window.SetValue(SpacingProperty, value);
 
     /// <summary>
-    /// The width the three buttons take from the left edge, with a gap of one spacing after them.
+    /// The width the three buttons take from the left edge, with a gap of half a spacing after them.
     /// </summary>
     internal static double GetReservedWidth(Avalonia.Controls.Window window)
     {

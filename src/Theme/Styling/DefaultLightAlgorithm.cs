@@ -164,7 +164,7 @@ public class DefaultLightAlgorithm
         {
             var i        = index - 1;
             var baseSize = seed.FontSize * Math.Pow(Math.E, i / 5.0);
-            var intSize  = i > 1 ? Math.Floor(baseSize) : Math.Ceiling(baseSize);
+            var intSize  = index > 1 ? Math.Floor(baseSize) : Math.Ceiling(baseSize);
             fontSizes[index] = Math.Floor(intSize / 2) * 2;
         }
         fontSizes[1] = seed.FontSize;
@@ -198,12 +198,17 @@ public class DefaultLightAlgorithm
         token.LineWidthBold = seed.LineWidth + 1;
         token.LineType      = seed.LineType;
 
+        // The radii around the base radius, by the steps of the design rules.
         var radius = seed.BorderRadius;
+        var radiusLG = radius >= 16 ? 16 : radius >= 6 ? radius + 2 : radius >= 5 ? radius + 1 : radius;
+        var radiusSM = radius >= 16 ? 8 : radius >= 14 ? 7 : radius >= 8 ? 6 : radius >= 7 ? 5 : radius >= 5 ? 4 : radius;
+        var radiusXS = radius >= 6 ? 2 : radius >= 2 ? 1 : radius;
+        var radiusOuter = radius >= 8 ? 6 : radius > 4 ? 4 : radius;
         token.BorderRadius      = new CornerRadius(radius);
-        token.BorderRadiusXS    = new CornerRadius(radius >= 6 ? 2 : 1);
-        token.BorderRadiusSM    = new CornerRadius(radius >= 16 ? 6 : Math.Max(radius - 2, 1));
-        token.BorderRadiusLG    = new CornerRadius(radius >= 16 ? 12 : radius + 2);
-        token.BorderRadiusOuter = new CornerRadius(radius > 4 ? 4 : radius);
+        token.BorderRadiusXS    = new CornerRadius(radiusXS);
+        token.BorderRadiusSM    = new CornerRadius(radiusSM);
+        token.BorderRadiusLG    = new CornerRadius(radiusLG);
+        token.BorderRadiusOuter = new CornerRadius(radiusOuter);
 
         token.MotionUnit             = seed.MotionUnit;
         token.MotionBase             = seed.MotionBase;
