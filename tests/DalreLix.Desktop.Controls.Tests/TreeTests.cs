@@ -91,11 +91,13 @@ public class TreeTests
     [AvaloniaFact]
     public void Drop_down_panel_shows_its_nodes_in_an_arrow_box_of_the_popup_colour()
     {
-        var (_, presenter) = ShowTree(new TreeViewFlyoutPresenter { IsArrowVisible = true, Items = { new TreeViewItem { Header = "Leaf" } } });
+        var (window, presenter) = ShowTree(new TreeViewFlyoutPresenter { IsArrowVisible = true, Items = { new TreeViewItem { Header = "Leaf" } } });
         var box = Part<ArrowDecoratedBox>(presenter, "PART_ArrowDecorator");
+        // In dark the popup colour (the elevated background) differs from any default white.
+        window.RequestedThemeVariant = Avalonia.Styling.ThemeVariant.Dark;
 
         Assert.True(box.IsArrowVisible);
-        Assert.Equal(Colors.White, ((ISolidColorBrush)box.Background!).Color);
+        Assert.Equal(Color.Parse("#1F1F1F"), ((ISolidColorBrush)box.Background!).Color);
         Assert.Contains(Item(presenter, 0), box.GetVisualDescendants());
     }
 
