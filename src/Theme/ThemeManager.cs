@@ -37,6 +37,7 @@ public partial class ThemeManager : Styles
         // Popup, arrow box, scroll
         yield return new Desktop.Controls.Themes.ArrowDecoratedBoxTheme();
         yield return new Desktop.Controls.Themes.ScrollBarThumbTheme();
+        yield return new Desktop.Controls.Themes.ScrollBarTheme();
         // Buttons
         yield return new Desktop.Controls.Themes.ButtonTheme();
         yield return new Desktop.Controls.Themes.DropdownButtonBaseTheme();

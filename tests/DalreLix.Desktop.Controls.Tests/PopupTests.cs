@@ -3,6 +3,7 @@ using Avalonia.Controls;
 using Avalonia.Data;
 using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
+using Avalonia.Input;
 using Avalonia.Layout;
 using Avalonia.Media;
 using Avalonia.Threading;
@@ -110,44 +111,41 @@ public class PopupTests
     }
 
     [AvaloniaFact]
-    public void Lite_mode_scroll_viewer_scrolls_its_content_and_hands_lite_mode_down()
+    public void Scroll_viewer_thumb_is_thin_in_lite_mode_until_hovered_follows_the_scroll_and_drags_it()
     {
         var content = new Border { Height = 1000 };
-        var viewer  = new ScrollViewer { Content = content, Height = 100 };
+        var viewer  = new ScrollViewer { Content = content, Width = 200, Height = 100, HorizontalAlignment = HorizontalAlignment.Left, VerticalAlignment = VerticalAlignment.Top };
         var host    = new Border { Child = viewer };
         ScrollViewer.SetIsLiteMode(host, true);
-        Show(host);
-
-        Assert.True(viewer.IsLiteMode);
-        viewer.Offset = new Vector(0, 300);
-        viewer.UpdateLayout();
-        Assert.Equal(-300, content.TranslatePoint(default, viewer)!.Value.Y);
-    }
-
-    [AvaloniaFact]
-    public void Scroll_bar_thumb_is_thin_in_lite_mode_until_the_pointer_is_on_it()
-    {
-        var thumb  = new ScrollBarThumb { Height = 60, HorizontalAlignment = HorizontalAlignment.Left, VerticalAlignment = VerticalAlignment.Top };
-        var host   = new Border { Child = thumb };
-        ScrollViewer.SetIsLiteMode(host, true);
-        var window = Show(host);
-        var lite   = (double)Token(ScrollViewerTokenKey.LiteModeThumbThickness, thumb);
-        var normal = (double)Token(ScrollViewerTokenKey.NormalModeThumbThickness, thumb);
+        var window  = Show(host);
+        var thumb   = viewer.GetVisualDescendants().OfType<ScrollBarThumb>().Single(t => t.IsEffectivelyVisible);
+        thumb.IsMotionEnabled = false; // sizes change at once, without the width transition
+        var lite    = (double)Token(ScrollViewerTokenKey.LiteModeThumbThickness, thumb);
+        var normal  = (double)Token(ScrollViewerTokenKey.NormalModeThumbThickness, thumb);
         Assert.True(lite < normal);
-
+        Assert.Equal(Orientation.Vertical, thumb.Orientation);
         Assert.Equal(lite, thumb.Bounds.Width);
-        window.MouseMove(new Point(1, 30));
-        window.UpdateLayout();
-        Assert.True(thumb.IsExpanded);
-        Assert.Equal(normal, thumb.Bounds.Width);
-        Assert.Same(Token(ScrollViewerTokenKey.ThumbHoverBg, thumb), thumb.Background);
 
-        window.MouseMove(new Point(300, 200));
-        ScrollViewer.SetIsLiteMode(host, false);
-        thumb.Orientation = Orientation.Horizontal;
-        thumb.ClearValue(Layoutable.HeightProperty);
-        thumb.Width = 60;
+        // Scrolling moves the thumb down its track in proportion (viewport 100 of extent 1000).
+        var track = thumb.GetVisualParent()!;
+        viewer.Offset = new Vector(0, 300);
         window.UpdateLayout();
-        Assert.Equal(normal, thumb.Bounds.Height);
+        Assert.Equal(-300, content.TranslatePoint(default, viewer)!.Value.Y);
+        Assert.Equal(300.0 / 900 * (track.Bounds.Height - thumb.Bounds.Height), thumb.TranslatePoint(default, track)!.Value.Y, 0.5);
+
+        // Under the pointer it widens; dragging it scrolls the content back.
+        var grip = thumb.TranslatePoint(new Point(lite / 2, thumb.Bounds.Height / 2), window)!.Value;
+        window.MouseMove(grip);
+        window.UpdateLayout();
+        Assert.Equal(normal, thumb.Bounds.Width);
+        window.MouseDown(grip, MouseButton.Left);
+        window.MouseMove(grip - new Point(0, 20));
+        window.MouseUp(grip - new Point(0, 20), MouseButton.Left);
+        Assert.True(viewer.Offset.Y < 300);
+
+        window.MouseMove(new Point(300, 250));
+        viewer.IsLiteMode = false;
+        window.UpdateLayout();
+        Assert.Equal(normal, thumb.Bounds.Width);
     }
 }

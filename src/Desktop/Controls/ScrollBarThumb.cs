@@ -5,9 +5,9 @@ using Avalonia.Layout;
 namespace DalreLix.Desktop.Controls;
 
 /// <summary>
-/// The thumb of a scroll bar. Its theme gives it the scroll viewer tokens' thickness across
-/// <see cref="Orientation"/>: thin in lite mode until it is <see cref="IsExpanded"/> (pointer over or
-/// pressed), full otherwise.
+/// The thumb in the track of a scroll bar (the library's scroll bar theme places it). Its theme gives
+/// it the scroll viewer tokens' thickness across <see cref="Orientation"/>: thin in lite mode until it
+/// is <see cref="IsExpanded"/> (pointer over or pressed), full otherwise.
 /// </summary>
 public class ScrollBarThumb : Thumb
 {

@@ -4,8 +4,9 @@ using Avalonia.Controls;
 namespace DalreLix.Desktop.Controls;
 
 /// <summary>
-/// The library's scroll viewer: Avalonia's, drawn by the base theme's template, with the inherited
-/// attached <see cref="IsLiteModeProperty"/> that the controls built on it set for their scroll bars.
+/// The library's scroll viewer: Avalonia's, drawn by the base theme's template, whose scroll bars the
+/// library's scroll bar theme draws with a <see cref="ScrollBarThumb"/>; with the inherited attached
+/// <see cref="IsLiteModeProperty"/> that the controls built on it set for those thumbs.
 /// </summary>
 public class ScrollViewer : Avalonia.Controls.ScrollViewer
 {
