@@ -53,6 +53,22 @@ public class TokenTests
     }
 
     [AvaloniaFact]
+    public void Hover_active_and_text_colours_take_their_palette_steps_in_light_and_dark()
+    {
+        Color Value(SharedTokenKey key, ThemeVariant variant) => BackgroundOf(ShowBorder(new SharedTokenResource(key), variant));
+        SharedTokenKey[] keys =
+        [
+            SharedTokenKey.ColorPrimaryHover, SharedTokenKey.ColorPrimaryActive, SharedTokenKey.ColorPrimaryTextHover,
+            SharedTokenKey.ColorPrimaryText, SharedTokenKey.ColorPrimaryTextActive
+        ];
+
+        Assert.Equal(["#FF4096FF", "#FF0958D9", "#FF4096FF", "#FF1677FF", "#FF0958D9"],
+            keys.Select(key => Value(key, ThemeVariant.Light).ToString().ToUpperInvariant()));
+        Assert.Equal(["#FF3C89E8", "#FF1554AD", "#FF3C89E8", "#FF1668DC", "#FF1554AD"],
+            keys.Select(key => Value(key, ThemeVariant.Dark).ToString().ToUpperInvariant()));
+    }
+
+    [AvaloniaFact]
     public void Dark_variant_follows_the_app_when_it_switches()
     {
         var border = ShowBorder(new SharedTokenResource(SharedTokenKey.ColorBgContainer));

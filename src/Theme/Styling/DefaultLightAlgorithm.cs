@@ -62,9 +62,9 @@ public class DefaultLightAlgorithm
         token.ColorTextBase = textBase;
         CalculateNeutralColors(token, bgBase, textBase);
 
-        // Palette steps are counted from 0: 0 is the lightest (in the dark variant the faintest), 5
+        // Map steps are counted from 0: 0 is the lightest (in the dark variant the faintest), 5
         // the base colour.
-        var primary = PaletteGenerator.Generate(seed.ColorPrimary, IsDark);
+        var primary = MapSteps(seed.ColorPrimary);
         token.ColorPrimaryBg          = primary[0];
         token.ColorPrimaryBgHover     = primary[1];
         token.ColorPrimaryBorder      = primary[2];
@@ -76,7 +76,7 @@ public class DefaultLightAlgorithm
         token.ColorPrimaryText        = primary[8];
         token.ColorPrimaryTextActive  = primary[9];
 
-        var success = PaletteGenerator.Generate(seed.ColorSuccess, IsDark);
+        var success = MapSteps(seed.ColorSuccess);
         token.ColorSuccessBg          = success[0];
         token.ColorSuccessBgHover     = success[1];
         token.ColorSuccessBorder      = success[2];
@@ -88,7 +88,7 @@ public class DefaultLightAlgorithm
         token.ColorSuccessText        = success[8];
         token.ColorSuccessTextActive  = success[9];
 
-        var warning = PaletteGenerator.Generate(seed.ColorWarning, IsDark);
+        var warning = MapSteps(seed.ColorWarning);
         token.ColorWarningBg          = warning[0];
         token.ColorWarningBgHover     = warning[1];
         token.ColorWarningBorder      = warning[2];
@@ -100,7 +100,7 @@ public class DefaultLightAlgorithm
         token.ColorWarningText        = warning[8];
         token.ColorWarningTextActive  = warning[9];
 
-        var error = PaletteGenerator.Generate(seed.ColorError, IsDark);
+        var error = MapSteps(seed.ColorError);
         token.ColorErrorBg          = error[0];
         token.ColorErrorBgHover     = error[1];
         token.ColorErrorBgActive    = error[2];
@@ -113,7 +113,7 @@ public class DefaultLightAlgorithm
         token.ColorErrorText        = error[8];
         token.ColorErrorTextActive  = error[9];
 
-        var info = PaletteGenerator.Generate(seed.ColorInfo, IsDark);
+        var info = MapSteps(seed.ColorInfo);
         token.ColorInfoBg          = info[0];
         token.ColorInfoBgHover     = info[1];
         token.ColorInfoBorder      = info[2];
@@ -125,7 +125,7 @@ public class DefaultLightAlgorithm
         token.ColorInfoText        = info[8];
         token.ColorInfoTextActive  = info[9];
 
-        var link = PaletteGenerator.Generate(seed.ColorLink ?? seed.ColorInfo, IsDark);
+        var link = MapSteps(seed.ColorLink ?? seed.ColorInfo);
         token.ColorLink       = link[5];
         token.ColorLinkHover  = link[3];
         token.ColorLinkActive = link[6];
@@ -134,6 +134,18 @@ public class DefaultLightAlgorithm
         token.ColorBlack       = Colors.Black;
         token.ColorTransparent = Colors.Transparent;
         token.ColorBgMask      = Color.FromArgb(115, 0, 0, 0);
+    }
+
+    /// <summary>
+    /// A colour family's ten map steps from its raw palette: steps 0-3 as they are, then hover, base and
+    /// active (raw 4, 5, 6; in the dark variant 6, 5, 4, the lighter step on hover), and the same three
+    /// again for the text steps.
+    /// </summary>
+    private IReadOnlyList<Color> MapSteps(Color color)
+    {
+        var raw = PaletteGenerator.Generate(color, IsDark);
+        int[] steps = IsDark ? [0, 1, 2, 3, 6, 5, 4, 6, 5, 4] : [0, 1, 2, 3, 4, 5, 6, 4, 5, 6];
+        return steps.Select(step => raw[step]).ToList();
     }
 
     private static void CalculateSizes(SharedToken token, SeedToken seed)
