@@ -3,10 +3,12 @@ using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Presenters;
 using Avalonia.Controls.Primitives;
+using Avalonia.Controls.Templates;
 using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
 using Avalonia.Input;
 using Avalonia.Interactivity;
+using Avalonia.Layout;
 using Avalonia.Media;
 using Avalonia.Threading;
 using Avalonia.VisualTree;
@@ -117,5 +119,21 @@ public class TabsTests
             Assert.True(expected.Item2, side.ToString());
             Assert.Equal(expected.Item1, frame.BorderThickness);
         }
+    }
+
+    [AvaloniaFact]
+    public void Headers_come_from_the_item_template_and_a_plain_string_header_is_centred_text()
+    {
+        var template = new FuncDataTemplate<string>((text, _) => new TextBlock { Text = text.ToUpperInvariant() });
+        var tabs     = new BaseTabControl { ItemsSource = new[] { "alpha" }, ItemTemplate = template };
+        var strip    = new BaseTabStrip { ItemsSource = new[] { "beta" }, ItemTemplate = template };
+        var plain    = new BaseTabControl { Items = { new TabItem { Header = "gamma" } } };
+        Show(new StackPanel { Children = { tabs, strip, plain } });
+
+        string HeaderText(Control tab) => Assert.IsAssignableFrom<Avalonia.Controls.TextBlock>(Part<ContentPresenter>(tab, "ContentPresenter").Child).Text!;
+        Assert.Equal("ALPHA", HeaderText(tabs.ContainerFromIndex(0)!));
+        Assert.Equal("BETA", HeaderText(strip.ContainerFromIndex(0)!));
+        var header = Assert.IsAssignableFrom<Avalonia.Controls.TextBlock>(Part<ContentPresenter>(plain.ContainerFromIndex(0)!, "ContentPresenter").Child);
+        Assert.Equal(("gamma", VerticalAlignment.Center), (header.Text, header.VerticalAlignment));
     }
 }

@@ -1,5 +1,6 @@
 using System.Globalization;
 using Avalonia.Controls;
+using Avalonia.Controls.Templates;
 using Avalonia.Data.Converters;
 using Avalonia.Layout;
 
@@ -7,7 +8,8 @@ namespace DalreLix.Controls.Converters;
 
 /// <summary>
 /// Turns a string into a text block with the given vertical alignment; any other value passes
-/// through as it is.
+/// through as it is. On a content template binding that holds no template, it gives a template
+/// that does the same for string content and shows a control content as it is.
 /// </summary>
 public class StringToTextBlockConverter : IValueConverter
 {
@@ -18,6 +20,10 @@ public class StringToTextBlockConverter : IValueConverter
         if (value is string text)
         {
             return new TextBlock { Text = text, VerticalAlignment = VerticalAlignment };
+        }
+        if (value is null && targetType == typeof(IDataTemplate))
+        {
+            return new FuncDataTemplate(data => data is string or Control, (data, _) => Convert(data, typeof(Control), parameter, culture) as Control);
         }
         return value;
     }
