@@ -5,6 +5,7 @@ using Avalonia.Controls.Presenters;
 using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
 using Avalonia.Input;
+using Avalonia.Input.Raw;
 using Avalonia.Media;
 using Avalonia.Threading;
 using Avalonia.VisualTree;
@@ -128,6 +129,28 @@ public class ListsTests
         // A header stays while one of its items passes the filter.
         view.FilterValue = "ban";
         Assert.Equal([false, false, false, true, true], Enumerable.Range(0, 5).Select(i => Item(view, i).IsVisible));
+    }
+
+    [AvaloniaFact]
+    public void Group_headers_stay_out_of_a_range_and_of_select_all()
+    {
+        var view   = new ListView { SelectionMode = SelectionMode.Multiple, ItemsSource = new[] { "Apple", "Avocado", "Banana" }.GroupBy(name => name[..1]) };
+        var window = Show(view);
+        void Click(int index, RawInputModifiers modifiers = RawInputModifiers.None)
+        {
+            var point = Item(view, index).TranslatePoint(new Point(5, 5), window)!.Value;
+            window.MouseDown(point, MouseButton.Left, modifiers);
+            window.MouseUp(point, MouseButton.Left, modifiers);
+        }
+
+        Click(1);
+        Click(4, RawInputModifiers.Shift);
+        Dispatcher.UIThread.RunJobs();
+        Assert.Equal(["Apple", "Avocado", "Banana"], view.SelectedItems!.Cast<object>());
+        view.SelectAll();
+        Dispatcher.UIThread.RunJobs();
+        Assert.Equal(3, view.SelectedItems!.Count);
+        Assert.All(view.SelectedItems.Cast<object>(), item => Assert.IsType<string>(item));
     }
 
     [AvaloniaFact]

@@ -74,6 +74,20 @@ public class TreeTests
     }
 
     [AvaloniaFact]
+    public void Check_boxes_of_a_tree_are_checked_independently()
+    {
+        var apple = new TreeViewItem { Header = "Apple" };
+        var pear  = new TreeViewItem { Header = "Pear" };
+        var (window, _) = ShowTree(new TreeView { ToggleType = ToggleType.CheckBox, Items = { apple, pear } });
+
+        Click(window, Part<CheckBox>(apple, "ToggleCheckbox"));
+        Click(window, Part<CheckBox>(pear, "ToggleCheckbox"));
+
+        Assert.True(apple.IsChecked);
+        Assert.True(pear.IsChecked);
+    }
+
+    [AvaloniaFact]
     public void Radios_show_on_leaves_only_and_one_of_a_tree_is_checked()
     {
         var small = new TreeViewItem { Header = "Small", IsChecked = true };

@@ -2,6 +2,7 @@ using System.Collections;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Templates;
+using Avalonia.Threading;
 using DalreLix.Controls.Data;
 using DalreLix.Generated.DalreLixDesktopControls;
 
@@ -39,6 +40,16 @@ public class ListView : ListBox
     static ListView()
     {
         ItemsSourceProperty.OverrideMetadata<ListView>(new StyledPropertyMetadata<IEnumerable?>(coerce: FlattenGroups));
+        // A group header is never selected, whatever selects it (a range, select-all, code); it is
+        // deselected once the change that selected it has ended, as the selection allows no change within.
+        SelectionChangedEvent.AddClassHandler<ListView>((listView, e) =>
+        {
+            var headers = e.AddedItems.OfType<GroupHeader>().ToList();
+            if (headers.Count > 0)
+            {
+                Dispatcher.UIThread.Post(() => headers.ForEach(header => listView.Selection.Deselect(listView.Items.IndexOf(header))));
+            }
+        });
     }
 
     /// <summary>
