@@ -1,7 +1,9 @@
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Presenters;
+using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
+using Avalonia.Input;
 using Avalonia.Layout;
 using Avalonia.Media;
 using Avalonia.Threading;
@@ -62,6 +64,41 @@ public class WindowTests
         Assert.Equal(WindowState.FullScreen, window.WindowState);
         command.Execute(CaptionButtonKind.FullScreen);
         Assert.Equal(WindowState.Maximized, window.WindowState);
+    }
+
+    [AvaloniaFact]
+    public void Full_screen_window_shows_its_title_bar_at_the_top_edge_and_its_full_screen_button_leaves_full_screen()
+    {
+        var window = ShowWindow();
+        window.WindowState = WindowState.FullScreen;
+        Dispatcher.UIThread.RunJobs();
+        var titleBar = (WindowTitleBar)window.TitleBar!;
+        Assert.False(titleBar.IsEffectivelyVisible);
+
+        window.MouseMove(new Point(300, 0));
+        Dispatcher.UIThread.RunJobs();
+        Assert.True(titleBar.IsEffectivelyVisible);
+        Assert.Equal(0, titleBar.TranslatePoint(default, window)!.Value.Y);
+
+        var fullScreen = Caption<WindowTitleBarToggleButton>(window, typeof(Icons.AntDesign.FullscreenExitOutlined));
+        var center     = fullScreen.TranslatePoint(new Point(fullScreen.Bounds.Width / 2, fullScreen.Bounds.Height / 2), window)!.Value;
+        window.MouseMove(center);
+        window.MouseDown(center, MouseButton.Left);
+        window.MouseUp(center, MouseButton.Left);
+        Dispatcher.UIThread.RunJobs();
+        Assert.Equal(WindowState.Normal, window.WindowState);
+        Assert.True(titleBar.IsEffectivelyVisible);
+        // The title bar is back in its place, above the content.
+        Assert.True(((Control)window.Content!).TranslatePoint(default, titleBar)!.Value.Y >= titleBar.Bounds.Height);
+    }
+
+    [AvaloniaFact]
+    public void Caption_buttons_stand_apart_by_the_caption_group_spacing_token()
+    {
+        var group   = ShowWindow().GetVisualDescendants().OfType<CaptionButtonGroup>().Single();
+        var spacing = Assert.IsType<double>(group.FindResource(DesignTokens.WindowTitleBarTokenKey.CaptionGroupSpacing));
+        Assert.True(spacing > 0);
+        Assert.Equal(spacing, group.Spacing);
     }
 
     [AvaloniaFact]

@@ -20,6 +20,7 @@ internal sealed class WindowTitleBarToken : AbstractControlDesignToken
     public Color InactiveHoverBgColor { get; set; }
     public double CaptionButtonIconSize { get; set; }
     public Thickness CaptionButtonPadding { get; set; }
+    public double CaptionGroupSpacing { get; set; }
     public double HeaderHorizontalSpacing { get; set; }
     public double Height { get; set; }
     public double LogoAndLeftAddOnSpacing { get; set; }
@@ -43,6 +44,7 @@ internal sealed class WindowTitleBarToken : AbstractControlDesignToken
         InactiveHoverBgColor    = shared.ColorBgTextHover;
         CaptionButtonIconSize   = shared.IconSize;
         CaptionButtonPadding    = new Thickness(shared.PaddingSM, shared.PaddingXXS);
+        CaptionGroupSpacing     = shared.MarginXXS;
         HeaderHorizontalSpacing = shared.PaddingSM;
         Height                  = shared.ControlHeightLG;
         LogoAndLeftAddOnSpacing = shared.PaddingXS;
