@@ -88,10 +88,48 @@ public class PickersTests
         Assert.False(button.IsInClearMode);
         Assert.Same(infoIcon, button.Icon);
 
+        // Out of clear mode the icon opens the popup, as a click anywhere else on the input does.
+        Click(window, button);
+        Assert.True(Part<Popup>(picker, "PART_Popup").IsOpen);
+
         // Without an icon and without a value, the button has nothing to show.
         picker.InfoIcon = null;
         Dispatcher.UIThread.RunJobs();
         Assert.False(button.IsVisible);
+    }
+
+    [AvaloniaFact]
+    public void Clearing_a_range_picker_empties_the_text_typed_into_both_boxes()
+    {
+        var range  = new RangeInfoPickerInput { InfoIcon = new DownOutlined(), PreferredInputWidth = 110 };
+        var window = Show(range);
+        var start  = Part<TextBox>(range, "PART_InfoInputBox");
+        var end    = Part<TextBox>(range, "PART_SecondaryInfoInputBox");
+        start.Focus();
+        window.KeyTextInput("2024-01-01");
+        end.Focus();
+        window.KeyTextInput("2024-02-01");
+
+        var button = Part<PickerClearUpButton>(range, "PART_ClearUpButton");
+        window.MouseMove(Center(window, button));
+        Dispatcher.UIThread.RunJobs();
+        Click(window, button);
+        Assert.True(string.IsNullOrEmpty(start.Text));
+        Assert.True(string.IsNullOrEmpty(end.Text));
+    }
+
+    [AvaloniaFact]
+    public void A_filled_picker_is_one_grey_box()
+    {
+        var picker = new InfoPickerInput { StyleVariant = AddOnDecoratedVariant.Filled, PreferredInputWidth = 150 };
+        var range  = new RangeInfoPickerInput { StyleVariant = AddOnDecoratedVariant.Filled, PreferredInputWidth = 110 };
+        Show(new StackPanel { Children = { picker, range } });
+        foreach (var input in new InfoPickerInput[] { picker, range })
+        {
+            var frames = input.GetVisualDescendants().OfType<InputControlFrame>().ToList();
+            Assert.Equal(Token(input, SharedTokenKey.ColorFillTertiary), ColorOf(frames[0].Background));
+            Assert.All(frames.Skip(1), frame => Assert.Equal(0, ColorOf(frame.Background)?.A ?? 0));
+        }
     }
 
     [AvaloniaFact]
