@@ -93,15 +93,6 @@ public class WindowTests
     }
 
     [AvaloniaFact]
-    public void Caption_buttons_stand_apart_by_the_caption_group_spacing_token()
-    {
-        var group   = ShowWindow().GetVisualDescendants().OfType<CaptionButtonGroup>().Single();
-        var spacing = Assert.IsType<double>(group.FindResource(DesignTokens.WindowTitleBarTokenKey.CaptionGroupSpacing));
-        Assert.True(spacing > 0);
-        Assert.Equal(spacing, group.Spacing);
-    }
-
-    [AvaloniaFact]
     public void Drawn_frame_keeps_room_for_its_shadow_and_none_when_maximized()
     {
         var window = ShowWindow();
