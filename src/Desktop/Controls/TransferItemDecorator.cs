@@ -1,10 +1,11 @@
-using Avalonia.Controls;
+using Avalonia.Controls.Primitives;
 
 namespace DalreLix.Desktop.Controls;
 
 /// <summary>
-/// The frame of one of a transfer's lists.
+/// The frame of one of a transfer's lists: a section whose own template holds the list's header and
+/// the list.
 /// </summary>
-public class TransferItemDecorator : Border
+public class TransferItemDecorator : TemplatedControl
 {
 }
