@@ -79,6 +79,23 @@ public class ButtonTests
     }
 
     [AvaloniaFact]
+    public void Quick_click_on_a_primary_button_with_motion_on_raises_click_while_its_background_fades()
+    {
+        var button = new Button { ButtonType = ButtonType.Primary, Content = "OK", Icon = new SearchOutlined() };
+        var clicks = 0;
+        button.Click += (_, _) => clicks++;
+        var window = Show(new StackPanel { Children = { button } });
+
+        var onIcon = button.TranslatePoint(new Point(button.Padding.Left + 4, button.Bounds.Height / 2), window)!.Value;
+        window.MouseMove(onIcon);
+        window.MouseDown(onIcon, MouseButton.Left);
+        AvaloniaHeadlessPlatform.ForceRenderTimerTick();
+        Dispatcher.UIThread.RunJobs();
+        window.MouseUp(onIcon, MouseButton.Left);
+        Assert.Equal(1, clicks);
+    }
+
+    [AvaloniaFact]
     public void Brushes_shadow_and_frame_follow_type_danger_ghost_and_theme_variant()
     {
         var button = new Button();

@@ -101,13 +101,13 @@ public class DashedBorder : Decorator
                 BackgroundSizing.CenterBorder    => bounds.Deflate(thickness / 2),
                 _                                => bounds
             };
-            context.DrawGeometry(Background, null, PixelAlignedBorder.CreateRoundedRect(backgroundRect, CornerRadius));
+            context.DrawRectangle(Background, null, new RoundedRect(backgroundRect, CornerRadius));
         }
         if (BorderBrush is not null && thickness > 0)
         {
             var dashes = StrokeDashArray?.ToArray();
             var pen = new Pen(BorderBrush, thickness, dashes is { Length: > 0 } ? new DashStyle(dashes, 0) : null);
-            context.DrawGeometry(null, pen, PixelAlignedBorder.CreateRoundedRect(bounds.Deflate(thickness / 2), CornerRadius));
+            context.DrawRectangle(null, pen, new RoundedRect(bounds.Deflate(thickness / 2), CornerRadius));
         }
     }
 }
