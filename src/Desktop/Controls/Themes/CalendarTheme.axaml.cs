@@ -1,17 +1,24 @@
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Controls.Primitives;
+using Avalonia.Data;
+using Avalonia.Layout;
 using Avalonia.Markup.Xaml;
+using Avalonia.Media;
 using Avalonia.Styling;
+using DalreLix.Desktop.Controls.CalendarView;
+using DalreLix.Theme.Resources;
 
-namespace DalreLix.Desktop.Controls.Themes
+namespace DalreLix.Desktop.Controls.Themes;
+
+internal partial class CalendarTheme : ControlTheme
 {
     /// <summary>
-    /// Code-behind for the XAML theme; the x:Class attribute binds to this type.
+    /// Pairs with the XAML via x:Class, so the template and default setters load from markup.
     /// </summary>
-    internal class CalendarControlTheme : ControlTheme
+    public CalendarTheme()
     {
-        public CalendarControlTheme()
-        {
-            // Populates setters, template and styles from the paired .axaml file.
-            AvaloniaXamlLoader.Load(this);
-        }
+        // Without this call the theme has no Template or style setters applied.
+        AvaloniaXamlLoader.Load(this);
     }
 }
