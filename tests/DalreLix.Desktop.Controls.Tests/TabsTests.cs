@@ -99,7 +99,7 @@ public class TabsTests
             strip.TabStripPlacement = side;
             window.UpdateLayout();
             var vertical = side is Dock.Left or Dock.Right;
-            foreach (var (a, b) in new[] { ((Control)tabs.ContainerFromIndex(0)!, (Control)tabs.ContainerFromIndex(1)!),
+            foreach (var (a, b) in new[] { (tabs.ContainerFromIndex(0)!, tabs.ContainerFromIndex(1)!),
                                            (strip.ContainerFromIndex(0)!, strip.ContainerFromIndex(1)!) })
             {
                 var (pa, pb) = (a.TranslatePoint(default, window)!.Value, b.TranslatePoint(default, window)!.Value);
