@@ -32,7 +32,7 @@ public abstract class AbstractCircleProgress : AbstractProgressBar
 
     static AbstractCircleProgress()
     {
-        AffectsArrange<AbstractCircleProgress>(ValueProperty, MinimumProperty, MaximumProperty, SuccessValueProperty);
+        AffectsArrange<AbstractCircleProgress>(SuccessValueProperty);
         AffectsMeasure<AbstractCircleProgress>(CircleMinimumTextFontSizeProperty, CircleMinimumIconSizeProperty);
     }
 
