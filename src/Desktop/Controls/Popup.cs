@@ -163,13 +163,14 @@ public class Popup : Avalonia.Controls.Primitives.Popup
     };
 
     /// <summary>
-    /// The room a shadow takes outside the content it falls from, on each side.
+    /// The room a shadow takes outside the content it falls from, on each side: its blur and spread,
+    /// less its offset towards that side, and never below 0 (not rounded).
     /// </summary>
-    private static Thickness ShadowSpace(BoxShadow shadow)
+    internal static Thickness ShadowSpace(BoxShadow shadow)
     {
         var reach = shadow.Blur + shadow.Spread;
-        return new Thickness(Math.Ceiling(Math.Max(0, reach - shadow.OffsetX)), Math.Ceiling(Math.Max(0, reach - shadow.OffsetY)),
-                             Math.Ceiling(Math.Max(0, reach + shadow.OffsetX)), Math.Ceiling(Math.Max(0, reach + shadow.OffsetY)));
+        return new Thickness(Math.Max(0, reach - shadow.OffsetX), Math.Max(0, reach - shadow.OffsetY),
+                             Math.Max(0, reach + shadow.OffsetX), Math.Max(0, reach + shadow.OffsetY));
     }
 
     protected override void OnPropertyChanged(AvaloniaPropertyChangedEventArgs change)
@@ -228,11 +229,14 @@ public class Popup : Avalonia.Controls.Primitives.Popup
         {
             return;
         }
+        var space = ShadowSpace(shadow);
         _decoratedChild   = child;
         _decoratedOverlay = inOverlayLayer;
         _childDecorations =
         [
-            child.SetValue(MarginProperty, child.Margin + ShadowSpace(shadow), BindingPriority.Animation),
+            child.SetValue(MarginProperty, child.Margin + new Thickness(Math.Ceiling(space.Left), Math.Ceiling(space.Top),
+                                                                        Math.Ceiling(space.Right), Math.Ceiling(space.Bottom)),
+                           BindingPriority.Animation),
             child.SetValue(EffectProperty, new DropShadowEffect
             {
                 OffsetX    = shadow.OffsetX,
