@@ -29,6 +29,11 @@ public class WindowResizer : Control, ICustomHitTest
     /// </summary>
     private const double CornerLength = 12;
 
+    /// <summary>
+    /// The edge that <see cref="InputElement.Cursor"/> was last set for.
+    /// </summary>
+    private WindowEdge? _cursorEdge;
+
     public bool HitTest(Point point) => GetEdge(point) is not null;
 
     /// <summary>
@@ -90,7 +95,14 @@ public class WindowResizer : Control, ICustomHitTest
     protected override void OnPointerMoved(PointerEventArgs e)
     {
         base.OnPointerMoved(e);
-        Cursor = GetEdge(e.GetPosition(this)) switch
+        // A new cursor only when the pointer reaches another edge, not on every move.
+        var edge = GetEdge(e.GetPosition(this));
+        if (edge == _cursorEdge)
+        {
+            return;
+        }
+        _cursorEdge = edge;
+        Cursor = edge switch
         {
             WindowEdge.NorthWest => new Cursor(StandardCursorType.TopLeftCorner),
             WindowEdge.NorthEast => new Cursor(StandardCursorType.TopRightCorner),
