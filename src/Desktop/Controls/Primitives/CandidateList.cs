@@ -18,11 +18,6 @@ public class CandidateList : ListBox
     }
 
     /// <summary>
-    /// The item marked as the candidate, if any.
-    /// </summary>
-    internal object? Candidate => _candidate;
-
-    /// <summary>
     /// Moves the candidate mark by <paramref name="step"/> shown items, wrapping around the ends.
     /// </summary>
     internal void MoveCandidate(int step)
