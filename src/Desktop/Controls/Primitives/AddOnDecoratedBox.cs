@@ -27,6 +27,6 @@ public partial class AddOnDecoratedBox : InputControlFrame,
     {
         // Runs before any template is applied; it relies only on the Status value, not on template
         // parts.
-        UpdatePseudoClasses(Status);
+        UpdatePseudoClasses(PseudoClasses, Status);
     }
 }
