@@ -1,6 +1,5 @@
 using Avalonia;
 using Avalonia.Controls;
-using Avalonia.Controls.Primitives;
 
 namespace DalreLix.Desktop.Controls;
 
@@ -28,8 +27,6 @@ public class MenuItem : Avalonia.Controls.MenuItem
 
     public static readonly StyledProperty<Thickness> PopupPaddingProperty =
         AvaloniaProperty.Register<MenuItem, Thickness>(nameof(PopupPadding));
-
-    private Avalonia.Controls.Primitives.Popup? _popup;
 
     public bool IsMotionEnabled
     {
@@ -74,25 +71,6 @@ public class MenuItem : Avalonia.Controls.MenuItem
     /// The items of the submenu.
     /// </summary>
     public ItemCollection SubItems => Items;
-
-    protected override void OnApplyTemplate(TemplateAppliedEventArgs e)
-    {
-        base.OnApplyTemplate(e);
-        _popup = e.NameScope.Find<Avalonia.Controls.Primitives.Popup>("PART_Popup");
-        _popup?.SetCurrentValue(Avalonia.Controls.Primitives.Popup.IsOpenProperty, IsSubMenuOpen);
-    }
-
-    /// <summary>
-    /// The submenu's popup opens and closes with the submenu.
-    /// </summary>
-    protected override void OnPropertyChanged(AvaloniaPropertyChangedEventArgs change)
-    {
-        base.OnPropertyChanged(change);
-        if (change.Property == IsSubMenuOpenProperty)
-        {
-            _popup?.SetCurrentValue(Avalonia.Controls.Primitives.Popup.IsOpenProperty, IsSubMenuOpen);
-        }
-    }
 
     protected override Control CreateContainerForItemOverride(object? item, int index, object? recycleKey)
     {
