@@ -21,7 +21,7 @@ internal class TreeViewItemTheme : ControlTheme
     /// A node's check box or radio takes input while the node is enabled and its indicator is.
     /// </summary>
     public static readonly IMultiValueConverter TreeViewItemIndicatorEnabledConverter =
-        new FuncMultiValueConverter<bool, bool>(values => values.All(value => value));
+        BoolConverters.And;
 
     public TreeViewItemTheme()
     {
