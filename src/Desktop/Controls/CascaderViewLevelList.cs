@@ -79,5 +79,5 @@ public class CascaderViewLevelList : ListBox
         }
     }
 
-    internal void OnItemCheckedChanged(CascaderViewItem item, bool? oldValue) => Owner?.OnItemCheckedChanged(item, oldValue);
+    internal void OnItemCheckedChanged(CascaderViewItem item, bool? oldValue) => Owner?.OnItemCheckedChanged(item, Level, oldValue);
 }
