@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
@@ -22,9 +21,6 @@ internal class AbstractSkeletonTheme : ControlTheme
     public AbstractSkeletonTheme()
     {
         // Without this load, the theme has no template or setters.
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
-
-    private void InitializeComponent([CallerFilePath] string? avaloniaXamlIlSourceFile = null, [CallerLineNumber] int avaloniaXamlIlSourceLine = 0)
-        => AvaloniaXamlLoader.Load(this);
 }

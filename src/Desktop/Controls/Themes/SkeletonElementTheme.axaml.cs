@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using Avalonia;
 using Avalonia.Controls.Primitives;
 using Avalonia.Markup.Xaml;
@@ -14,9 +13,6 @@ internal class SkeletonElementTheme : ControlTheme
 {
     public SkeletonElementTheme()
     {
-        InitializeComponent();
+        AvaloniaXamlLoader.Load(this);
     }
-
-    private void InitializeComponent([CallerFilePath] string? avaloniaXamlIlSourceFile = null, [CallerLineNumber] int avaloniaXamlIlSourceLine = 0)
-        => AvaloniaXamlLoader.Load(this);
 }
