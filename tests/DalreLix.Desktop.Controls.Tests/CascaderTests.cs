@@ -14,6 +14,7 @@ using DalreLix.Desktop.Controls.Converters;
 using DalreLix.Desktop.Controls.DesignTokens;
 using DalreLix.Icons.AntDesign;
 using Xunit;
+using static DalreLix.Desktop.Controls.Tests.TestHelpers;
 
 namespace DalreLix.Desktop.Controls.Tests;
 
@@ -46,17 +47,6 @@ public class CascaderTests
         window.Show();
         Dispatcher.UIThread.RunJobs();
         return (view, window);
-    }
-
-    private static void Advance(int milliseconds)
-    {
-        var end = DateTime.UtcNow.AddMilliseconds(milliseconds);
-        while (DateTime.UtcNow < end)
-        {
-            Thread.Sleep(10);
-            AvaloniaHeadlessPlatform.ForceRenderTimerTick();
-            Dispatcher.UIThread.RunJobs();
-        }
     }
 
     private static T Part<T>(Visual root, string name) where T : Control =>

@@ -12,6 +12,7 @@ using DalreLix.Desktop.Controls.Primitives;
 using DalreLix.Icons.AntDesign;
 using DalreLix.Theme.Styling;
 using Xunit;
+using static DalreLix.Desktop.Controls.Tests.TestHelpers;
 
 namespace DalreLix.Desktop.Controls.Tests;
 
@@ -40,9 +41,6 @@ public class PickersTests
         window.MouseUp(center, MouseButton.Left);
         Dispatcher.UIThread.RunJobs();
     }
-
-    private static Color Token(Control control, SharedTokenKey key) =>
-        ((ISolidColorBrush)control.FindResource(key)!).Color;
 
     private static Color? ColorOf(IBrush? brush) => (brush as ISolidColorBrush)?.Color;
 

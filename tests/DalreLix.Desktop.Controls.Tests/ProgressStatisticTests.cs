@@ -7,12 +7,12 @@ using Path = Avalonia.Controls.Shapes.Path;
 using Avalonia.Headless.XUnit;
 using Avalonia.Input;
 using Avalonia.Media;
-using Avalonia.Threading;
 using Avalonia.VisualTree;
 using DalreLix.Controls;
 using DalreLix.Controls.Commons;
 using DalreLix.Controls.Data;
 using Xunit;
+using static DalreLix.Desktop.Controls.Tests.TestHelpers;
 
 namespace DalreLix.Desktop.Controls.Tests;
 
@@ -41,26 +41,12 @@ public class ProgressStatisticTests
     /// </summary>
     private static int CountRowPixels(Window window, Control control, Color color)
     {
-        using var frame = window.CaptureRenderedFrame()!;
-        var width  = frame.PixelSize.Width;
-        var pixels = new byte[width * 4 * frame.PixelSize.Height];
-        var handle = System.Runtime.InteropServices.GCHandle.Alloc(pixels, System.Runtime.InteropServices.GCHandleType.Pinned);
-        try
-        {
-            frame.CopyPixels(new PixelRect(frame.PixelSize), handle.AddrOfPinnedObject(), pixels.Length, width * 4);
-        }
-        finally
-        {
-            handle.Free();
-        }
-        var isBgra = frame.Format == Avalonia.Platform.PixelFormat.Bgra8888;
-        var row    = (int)control.TranslatePoint(new Point(0, control.Bounds.Height / 2), window)!.Value.Y;
-        var count  = 0;
+        var (pixels, width, isBgra) = CaptureFrame(window);
+        var row   = (int)control.TranslatePoint(new Point(0, control.Bounds.Height / 2), window)!.Value.Y;
+        var count = 0;
         for (var x = 0; x < width; x++)
         {
-            var i = (row * width + x) * 4;
-            var (r, b) = isBgra ? (pixels[i + 2], pixels[i]) : (pixels[i], pixels[i + 2]);
-            if (r == color.R && pixels[i + 1] == color.G && b == color.B)
+            if (IsColor(pixels, (row * width + x) * 4, isBgra, color))
             {
                 count++;
             }
@@ -158,28 +144,6 @@ public class ProgressStatisticTests
     {
         public object? Content => Text;
         public string? Title => Text;
-    }
-
-    /// <summary>
-    /// Lays out and renders the last changes: the pointer finds its target in the rendered scene.
-    /// </summary>
-    private static void Settle()
-    {
-        for (var tick = 0; tick < 3; tick++)
-        {
-            Thread.Sleep(10);
-            AvaloniaHeadlessPlatform.ForceRenderTimerTick();
-            Dispatcher.UIThread.RunJobs();
-        }
-    }
-
-    private static void Click(Window window, Visual target)
-    {
-        Settle();
-        var centre = target.TranslatePoint(new Point(target.Bounds.Width / 2, target.Bounds.Height / 2), window)!.Value;
-        window.MouseDown(centre, MouseButton.Left);
-        Settle();
-        window.MouseUp(centre, MouseButton.Left);
     }
 
     /// <summary>

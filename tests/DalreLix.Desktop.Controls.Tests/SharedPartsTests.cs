@@ -1,16 +1,15 @@
 using System.Globalization;
 using Avalonia;
 using Avalonia.Controls;
-using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
 using Avalonia.Media;
-using Avalonia.Threading;
 using Avalonia.VisualTree;
 using DalreLix.Animations;
 using DalreLix.Controls;
 using DalreLix.Controls.Converters;
 using DalreLix.Icons.AntDesign;
 using Xunit;
+using static DalreLix.Desktop.Controls.Tests.TestHelpers;
 
 namespace DalreLix.Desktop.Controls.Tests;
 
@@ -23,40 +22,13 @@ public class SharedPartsTests
         return window;
     }
 
-    /// <summary>
-    /// Advances the animation clock by about <paramref name="milliseconds"/>.
-    /// </summary>
-    private static void Advance(int milliseconds)
-    {
-        var end = DateTime.UtcNow.AddMilliseconds(milliseconds);
-        while (DateTime.UtcNow < end)
-        {
-            Thread.Sleep(10);
-            AvaloniaHeadlessPlatform.ForceRenderTimerTick();
-            Dispatcher.UIThread.RunJobs();
-        }
-    }
-
     private static int CountPixels(Window window, Color color)
     {
-        using var frame = window.CaptureRenderedFrame()!;
-        var rowBytes = frame.PixelSize.Width * 4;
-        var pixels   = new byte[rowBytes * frame.PixelSize.Height];
-        var handle   = System.Runtime.InteropServices.GCHandle.Alloc(pixels, System.Runtime.InteropServices.GCHandleType.Pinned);
-        try
-        {
-            frame.CopyPixels(new PixelRect(frame.PixelSize), handle.AddrOfPinnedObject(), pixels.Length, rowBytes);
-        }
-        finally
-        {
-            handle.Free();
-        }
-        var isBgra = frame.Format == Avalonia.Platform.PixelFormat.Bgra8888;
-        var count  = 0;
+        var (pixels, _, isBgra) = CaptureFrame(window);
+        var count = 0;
         for (var i = 0; i < pixels.Length; i += 4)
         {
-            var (r, b) = isBgra ? (pixels[i + 2], pixels[i]) : (pixels[i], pixels[i + 2]);
-            if (r == color.R && pixels[i + 1] == color.G && b == color.B)
+            if (IsColor(pixels, i, isBgra, color))
             {
                 count++;
             }

@@ -1,14 +1,12 @@
 using Avalonia;
 using Avalonia.Controls;
-using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
-using Avalonia.Input;
 using Avalonia.Interactivity;
 using Avalonia.Media;
-using Avalonia.Threading;
 using Avalonia.VisualTree;
 using DalreLix.Controls;
 using Xunit;
+using static DalreLix.Desktop.Controls.Tests.TestHelpers;
 
 namespace DalreLix.Desktop.Controls.Tests;
 
@@ -25,28 +23,6 @@ public class TagsSkeletonTests
 
     private static T Part<T>(Visual owner, string name) where T : Control =>
         owner.GetVisualDescendants().OfType<T>().First(part => part.Name == name);
-
-    /// <summary>
-    /// Lays out and renders the last changes: the pointer finds its target in the rendered scene.
-    /// </summary>
-    private static void Settle()
-    {
-        for (var tick = 0; tick < 3; tick++)
-        {
-            Thread.Sleep(10);
-            AvaloniaHeadlessPlatform.ForceRenderTimerTick();
-            Dispatcher.UIThread.RunJobs();
-        }
-    }
-
-    private static void Click(Window window, Visual target)
-    {
-        Settle();
-        var centre = target.TranslatePoint(new Point(target.Bounds.Width / 2, target.Bounds.Height / 2), window)!.Value;
-        window.MouseDown(centre, MouseButton.Left);
-        Settle();
-        window.MouseUp(centre, MouseButton.Left);
-    }
 
     private static Color ColorOf(IBrush? brush) => ((ISolidColorBrush)brush!).Color;
 
@@ -113,17 +89,6 @@ public class TagsSkeletonTests
         Assert.Equal(Color.Parse("#4096FF"), ColorOf(tag.Background));
         Click(window, tag);
         Assert.False(tag.IsChecked);
-    }
-
-    private static void Advance(int milliseconds)
-    {
-        var end = DateTime.UtcNow.AddMilliseconds(milliseconds);
-        while (DateTime.UtcNow < end)
-        {
-            Thread.Sleep(10);
-            AvaloniaHeadlessPlatform.ForceRenderTimerTick();
-            Dispatcher.UIThread.RunJobs();
-        }
     }
 
     [AvaloniaFact]

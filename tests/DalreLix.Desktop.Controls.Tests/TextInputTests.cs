@@ -12,6 +12,7 @@ using DalreLix.Controls.Primitives;
 using DalreLix.Desktop.Controls.Primitives;
 using DalreLix.Theme.Styling;
 using Xunit;
+using static DalreLix.Desktop.Controls.Tests.TestHelpers;
 
 namespace DalreLix.Desktop.Controls.Tests;
 
@@ -35,9 +36,6 @@ public class TextInputTests
         window.MouseUp(center, MouseButton.Left);
         Dispatcher.UIThread.RunJobs();
     }
-
-    private static Color Token(Control control, SharedTokenKey key) =>
-        ((ISolidColorBrush)control.FindResource(key)!).Color;
 
     private static Color ColorOf(IBrush? brush) => ((ISolidColorBrush)brush!).Color;
 
